@@ -1,0 +1,6 @@
+namespace GALNENIA.Mobile.Core.Abstractions;
+
+public interface IDeviceSettingsService
+{
+    void OpenDeviceSettings();
+}

@@ -1,0 +1,6 @@
+namespace GALNENIA.Mobile.Core.UI
+{
+	public partial class Resource
+	{
+	}
+}

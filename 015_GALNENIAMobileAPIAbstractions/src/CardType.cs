@@ -1,0 +1,8 @@
+namespace GALNENIA.Mobile.API.Abstractions
+{
+    public enum CardType
+    {
+        DEBIT,
+        CREDIT
+    }
+}

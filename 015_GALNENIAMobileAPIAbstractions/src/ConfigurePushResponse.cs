@@ -1,0 +1,14 @@
+namespace GALNENIA.Mobile.API.Abstractions
+{
+    public class ConfigurePushResponse : BaseResponse
+    {
+
+        #region constructors
+
+        public ConfigurePushResponse()
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace GALNENIA.Mobile.API.Abstractions
+{
+    public class LogRequest
+    {
+        public MobileAPILogData LogData { get; set; }
+
+    }
+
+}

@@ -1,0 +1,6 @@
+namespace GALNENIA.Mobile.API.Abstractions
+{
+    public class LogResponse : BaseResponse
+    {
+    }
+}

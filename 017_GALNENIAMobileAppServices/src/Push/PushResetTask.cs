@@ -1,0 +1,23 @@
+using GALNENIA.Mobile.Core.Services.Settings;
+
+namespace GALNENIA.Mobile.App.Services.Push;
+
+/// <summary>
+/// Runs in the Final reset stage and removes this device from push notifications.
+/// </summary>
+public class PushResetTask : IResetTask
+{
+    private readonly IPushNotificationManager _pushService;
+
+    public PushResetTask(IPushNotificationManager pushManager)
+    {
+        _pushService = pushManager;
+    }
+
+    public ResetStage ResetStage => ResetStage.Final;
+
+    public Task HandleResetEvent(ResetReason reason)
+    {
+        return _pushService.UnregisterFromPushNotifications();
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using GALNENIA.Mobile.Core.Abstractions;
+
+namespace GALNENIA.Mobile.Core.Services.Logging
+{
+    /// <summary>
+    /// With no Callback set, TrackEvent throws NotImplementedException rather than dropping the
+    /// event.
+    /// </summary>
+    public class CallbackAnalyticsService : IAnalyticsService
+    {
+        public Action<string, IDictionary<string, object>, EventVerbosity> Callback { get; set; }
+        
+        public void TrackEvent(string eventName, IDictionary<string, object> details = null, EventVerbosity verbosity = EventVerbosity.Moderate)
+        {
+            if (Callback != null)
+            {
+                Callback(eventName, details, verbosity);
+                return;
+            }
+
+            throw new NotImplementedException();
+        }
+
+        public void TrackEvent(EventRecord eventRecord, EventVerbosity verbosity = EventVerbosity.Moderate)
+        {
+            // The cast throws InvalidCastException when Details is some other IDictionary; a null
+            // Details passes through as null.
+            TrackEvent(eventRecord.EventName, (Dictionary<string, object>)eventRecord.Details, verbosity);
+        }
+
+        public IDisposable BeginScope<TState>(TState state)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using GALNENIA.Mobile.Core.Abstractions;
+
+namespace GALNENIA.Mobile.Core.Services.Logging
+{
+    public class CallbackLoggingService : ILoggingService
+    {
+        public Action<string, Exception, LogLevel, IDictionary<string, object>> LogCallback { get; set; }
+
+        public void Log(string message, Exception ex = null, LogLevel level = LogLevel.Info, IDictionary<string, object> details = null)
+        {
+            if (LogCallback != null)
+            {
+                // The details dictionary is passed through as given, including null.
+                LogCallback(message, ex, level, details);
+                return;
+            }
+
+            throw new NotImplementedException();
+        }
+
+        public void Log(ErrorRecord error, LogLevel level = LogLevel.Info)
+        {
+            // The cast throws InvalidCastException when Details is not a Dictionary; a null
+            // Details casts to null.
+            Log(error.Message, error.Exception, level, (Dictionary<string, object>)error.Details);
+        }
+
+        /// <summary>
+        /// Returns null, so callers must not rely on disposing the scope without a null check.
+        /// </summary>
+        public IDisposable BeginScope<TState>(TState state)
+        {
+            return null;
+        }
+    }
+}

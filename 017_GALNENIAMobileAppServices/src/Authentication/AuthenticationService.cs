@@ -387,8 +387,8 @@ public class AuthenticationService : IAuthenticationService, IDisposable
                 SessionKey = sessionKey,
                 AuthType = authType,
                 Status = enabled
-                    ? StatusEnum.Enabled
-                    : StatusEnum.Disabled,
+                    ? StatusEnum.ACTIVE
+                    : StatusEnum.INACTIVE,
                 // the hash source is only sent when the auth type is being enabled
                 HashSource = enabled
                     ? methodResult.Value!

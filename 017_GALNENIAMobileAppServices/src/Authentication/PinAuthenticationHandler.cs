@@ -13,7 +13,7 @@ public class PinAuthenticationHandler(IAuthSettings authSettings, ILoggingServic
 	private readonly IAuthSettings _authSettings = authSettings;
 	private readonly ILoggingService _logger = logger;
 
-	public AuthTypeEnum AuthType => AuthTypeEnum.Pin;
+	public AuthTypeEnum AuthType => AuthTypeEnum.PIN;
 
 	public Task<MethodResult<string>> GetAuthPayloadAsync(string userInput)
 	{

@@ -1,0 +1,8 @@
+namespace Platform.Common.DataStructures
+{
+    public enum StatusEnum
+    {
+        ACTIVE,
+        INACTIVE
+    }
+}

@@ -10,6 +10,7 @@ using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
 namespace Elasticsearch.Intake
@@ -48,6 +49,9 @@ namespace Elasticsearch.Intake
 
         public IReadOnlyList<JsonObject> Documents(string index) =>
             _indices.TryGetValue(index, out var docs) ? docs.Select(d => d.Source).ToList() : new List<JsonObject>();
+
+        /// <summary>Completes when the process is asked to stop (Ctrl+C, SIGTERM).</summary>
+        public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();
 
         public ValueTask DisposeAsync() => _app.DisposeAsync();
 

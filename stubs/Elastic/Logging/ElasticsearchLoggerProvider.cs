@@ -113,7 +113,7 @@ namespace Elastic.Extensions.Logging
 
                 var document = new JsonObject
                 {
-                    ["@timestamp"] = DateTimeOffset.UtcNow.ToString("o"),
+                    ["@timestamp"] = DateTime.UtcNow.ToString("o"),
                     ["log"] = new JsonObject { ["level"] = logLevel.ToString(), ["logger"] = _category },
                     ["message"] = formatter(state, exception),
                 };

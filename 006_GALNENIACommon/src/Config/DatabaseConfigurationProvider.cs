@@ -52,7 +52,7 @@ namespace GALNENIA.Common.Config
 
             try
             {
-                var configDict = new ConcurrentDictionary<string, string>();
+                var configDict = new ConcurrentDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
                 // NOLOCK lets the read go ahead without waiting on writers, at the cost of
                 // possibly seeing uncommitted rows.
@@ -142,7 +142,13 @@ namespace GALNENIA.Common.Config
 
         private void OnExpiry(object state)
         {
-            Load();
+            // Load rethrows when nothing is loaded yet (or the last load had no rows); thrown on a
+            // timer thread that would end the process, so a failed timed reload is dropped here.
+            try
+            {
+                Load();
+            }
+            catch { }
         }
 
         /// <summary>

@@ -146,8 +146,6 @@ public class BankStore
             var grant = _grants[issued.GrantId];
             grant.Revoked = true;
             grant.PushToken = null;
-            foreach (var t in _accessTokens.Where(t => t.Value.GrantId == grant.Id).Select(t => t.Key).ToList()) _accessTokens.Remove(t);
-            foreach (var t in _refreshTokens.Where(t => t.Value.GrantId == grant.Id).Select(t => t.Key).ToList()) _refreshTokens.Remove(t);
             return null;
         }
     }

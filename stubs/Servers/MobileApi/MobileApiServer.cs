@@ -93,7 +93,12 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
             var (signOnToken, error, lockedUntil) = Store.SignOn(grant, req.AuthType, req.AuthHashSource);
             if (error != null)
             {
-                var fail = Fail<GetSignOnTokenResponse>(error, error == "EXCEEDED_FAILURE_LIMIT" ? "Too many failed attempts" : "Sign-on input not accepted");
+                var fail = Fail<GetSignOnTokenResponse>(error, error switch
+                {
+                    "EXCEEDED_FAILURE_LIMIT" => "Too many failed attempts",
+                    "AUTH_NOT_CONFIGURED" => "No authentication hash saved for this auth type",
+                    _ => "Sign-on input not accepted"
+                });
                 fail.LockedUntil = lockedUntil;
                 return Results.Json(fail);
             }

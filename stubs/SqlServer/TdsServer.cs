@@ -15,6 +15,7 @@ public sealed class TdsServer : IDisposable
     private readonly TcpListener _listener;
     private readonly SqliteConnection _db = new("Data Source=:memory:");
     private readonly object _dbLock = new();
+    private readonly List<TcpClient> _clients = new();
 
     public int Port { get; }
 
@@ -46,6 +47,7 @@ public sealed class TdsServer : IDisposable
     public void Dispose()
     {
         _listener.Stop();
+        lock (_clients) _clients.ForEach(c => c.Close()); // server down: open connections drop too
         lock (_dbLock) _db.Dispose();
     }
 
@@ -56,7 +58,8 @@ public sealed class TdsServer : IDisposable
             TcpClient client;
             try { client = await _listener.AcceptTcpClientAsync(); }
             catch { return; }
-            _ = Task.Run(() => Serve(client));
+            lock (_clients) _clients.Add(client);
+            new Thread(() => Serve(client)) { IsBackground = true }.Start(); // blocking reads: one thread per client
         }
     }
 
@@ -84,6 +87,7 @@ public sealed class TdsServer : IDisposable
             }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
+            finally { lock (_clients) _clients.Remove(client); }
         }
     }
 

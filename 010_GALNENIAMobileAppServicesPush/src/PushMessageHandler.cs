@@ -38,7 +38,7 @@ namespace GALNENIA.Mobile.App.Services.Push
             }
             catch (Exception ex)
             {
-                _logger.Log($"Error in {nameof(PushStatus)}", exception: ex, logLevel: LogLevel.Error);
+                _logger.Log($"Error in {nameof(PushStatus)}", ex: ex, level: LogLevel.Error);
                 return new PushStatusResponse
                 {
                     Successful = false,
@@ -97,9 +97,9 @@ namespace GALNENIA.Mobile.App.Services.Push
                 if (!isUserEnrolled && request.Enable)
                 {
                     var deviceSettingsStatus = await _pushSvc.GetDeviceSettingsStatus().ConfigureAwait(false);
-                    // Only Disabled blocks here; CanBeEnabled and Unknown continue so the
+                    // Only DISABLED blocks here; NOT_YET_DETERMINED and UNKNOWN continue so the
                     // permission prompt can be shown.
-                    if (deviceSettingsStatus == PushDeviceSettingsStatus.Disabled)
+                    if (deviceSettingsStatus == PushDeviceSettingsStatus.DISABLED)
                     {
                         return new ConfigurePushResponse
                         {
@@ -133,7 +133,7 @@ namespace GALNENIA.Mobile.App.Services.Push
             }
             catch (Exception ex)
             {
-                _logger.Log($"Error in {nameof(ConfigurePush)}", exception: ex, logLevel: LogLevel.Error);
+                _logger.Log($"Error in {nameof(ConfigurePush)}", ex: ex, level: LogLevel.Error);
                 return new ConfigurePushResponse
                 {
                     Successful = false,

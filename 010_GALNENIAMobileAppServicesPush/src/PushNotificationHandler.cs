@@ -87,7 +87,7 @@ namespace GALNENIA.Mobile.App.Services.Push
             }
             catch (Exception ex)
             {
-                _logger.Log($"Error in {nameof(OnMessageReceived)}", exception: ex, logLevel: LogLevel.Error);
+                _logger.Log($"Error in {nameof(OnMessageReceived)}", ex: ex, level: LogLevel.Error);
             }
         }
     }

@@ -42,23 +42,23 @@ namespace GALNENIA.Mobile.App.Services.Push
 
         public override Task<PushDeviceSettingsStatus> GetDeviceSettingsStatus()
         {
-            // Unknown is returned on Android 13+ when the permission check is neither granted nor
+            // UNKNOWN is returned on Android 13+ when the permission check is neither granted nor
             // denied.
-            var status = PushDeviceSettingsStatus.Unknown;
-            if (OperatingSystem.IsAndroidVersionAtLeast(33))
+            var status = PushDeviceSettingsStatus.UNKNOWN;
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu)
             {
                 // A channel that does not exist yet counts as not blocked, since a null importance
                 // differs from None.
                 var notificationChannelImportance = NotificationManagerCompat.From(Android.App.Application.Context).GetNotificationChannel(PushConstants.CHANNEL_ID)?.Importance != Android.App.NotificationImportance.None;
                 if (_activity.CheckSelfPermission(Android.Manifest.Permission.PostNotifications) == Permission.Granted)
                 {
-                    status = notificationChannelImportance ? PushDeviceSettingsStatus.Enabled : PushDeviceSettingsStatus.Disabled;
+                    status = notificationChannelImportance ? PushDeviceSettingsStatus.ENABLED : PushDeviceSettingsStatus.DISABLED;
                 }
                 else if (_activity.CheckSelfPermission(Android.Manifest.Permission.PostNotifications) == Permission.Denied)
                 {
-                    // When a rationale should be shown, the status is reported as Disabled;
-                    // otherwise it is CanBeEnabled.
-                    status = _activity.ShouldShowRequestPermissionRationale(Android.Manifest.Permission.PostNotifications) ? PushDeviceSettingsStatus.Disabled : PushDeviceSettingsStatus.CanBeEnabled;
+                    // When a rationale should be shown, the status is reported as DISABLED;
+                    // otherwise it is NOT_YET_DETERMINED.
+                    status = _activity.ShouldShowRequestPermissionRationale(Android.Manifest.Permission.PostNotifications) ? PushDeviceSettingsStatus.DISABLED : PushDeviceSettingsStatus.NOT_YET_DETERMINED;
                 }
             }
             else
@@ -66,7 +66,7 @@ namespace GALNENIA.Mobile.App.Services.Push
                 // Before Android 13 there is no runtime permission; the app-wide switch and the
                 // channel importance decide.
                 var notificationChannelImportance = NotificationManagerCompat.From(Android.App.Application.Context).GetNotificationChannel(PushConstants.CHANNEL_ID)?.Importance != Android.App.NotificationImportance.None;
-                status = NotificationManagerCompat.From(Android.App.Application.Context).AreNotificationsEnabled() && notificationChannelImportance ? PushDeviceSettingsStatus.Enabled : PushDeviceSettingsStatus.Disabled;
+                status = NotificationManagerCompat.From(Android.App.Application.Context).AreNotificationsEnabled() && notificationChannelImportance ? PushDeviceSettingsStatus.ENABLED : PushDeviceSettingsStatus.DISABLED;
             }
 
             return Task.FromResult(status);
@@ -122,7 +122,7 @@ namespace GALNENIA.Mobile.App.Services.Push
             }
             catch (Exception ex)
             {
-                _logger.Log($"Error in {nameof(RegisterForPushNotifications)}", exception: ex, logLevel: LogLevel.Error);
+                _logger.Log($"Error in {nameof(RegisterForPushNotifications)}", ex: ex, level: LogLevel.Error);
                 return new MethodResult
                 {
                     Successful = false,
@@ -179,7 +179,7 @@ namespace GALNENIA.Mobile.App.Services.Push
             }
             catch (Exception ex)
             {
-                _logger.Log($"Error in {nameof(CompleteRegistration)}", exception: ex, logLevel: LogLevel.Error);
+                _logger.Log($"Error in {nameof(CompleteRegistration)}", ex: ex, level: LogLevel.Error);
                 TaskCompletionSource.TrySetResult(new MethodResult
                 {
                     Successful = false,

@@ -106,7 +106,7 @@ namespace GALNENIA.Mobile.App.Services.Push
             }
             catch (Exception ex)
             {
-                _logger.Log($"Error in {nameof(Initialize)}", exception: ex, logLevel: LogLevel.Error);
+                _logger.Log($"Error in {nameof(Initialize)}", ex: ex, level: LogLevel.Error);
             }
         }
 
@@ -160,7 +160,7 @@ namespace GALNENIA.Mobile.App.Services.Push
             }
             catch (Exception ex)
             {
-                _logger.Log($"Error in {nameof(UnregisterFromPushNotifications)}", exception: ex, logLevel: LogLevel.Error);
+                _logger.Log($"Error in {nameof(UnregisterFromPushNotifications)}", ex: ex, level: LogLevel.Error);
                 return new MethodResult
                 {
                     Successful = false,

@@ -21,7 +21,7 @@ public class AesEncryptionService : IEncryptionService
         // From API 30 a timeout of 0 means each use needs its own authentication; older releases
         // get the same per-use rule from a validity of -1.
         if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.R)
-            paramBuilder.SetUserAuthenticationParameters(0, KeyProperties.AuthDeviceCredential);
+            paramBuilder.SetUserAuthenticationParameters(0, KeyProperties.AuthBiometricStrong);
         else
             paramBuilder.SetUserAuthenticationValidityDurationSeconds(-1)
                 .SetInvalidatedByBiometricEnrollment(true);

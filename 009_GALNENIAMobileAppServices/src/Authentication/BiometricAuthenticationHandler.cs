@@ -93,7 +93,7 @@ public class BiometricAuthenticationHandler : IAuthenticationHandler
         }
         catch (Exception e)
         {
-            _logger.Log("Error in ConfigureAuth", e, extensionData: new Dictionary<string, object>
+            _logger.Log("Error in ConfigureAuth", e, details: new Dictionary<string, object>
             {
                 [nameof(AuthType)] = AuthType.ToString()
             });
@@ -142,7 +142,7 @@ public class BiometricAuthenticationHandler : IAuthenticationHandler
         }
         catch (Exception e)
         {
-            _logger.Log("Error in GetAuthPayloadAsync", e, extensionData: new Dictionary<string, object>
+            _logger.Log("Error in GetAuthPayloadAsync", e, details: new Dictionary<string, object>
             {
                 [nameof(AuthType)] = AuthType.ToString()
             });

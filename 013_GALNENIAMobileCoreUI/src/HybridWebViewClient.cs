@@ -38,7 +38,7 @@ public class HybridWebViewClient : WebViewClient
             // redirect hops do not report a page navigation.
             if (request.IsForMainFrame == true && request.IsRedirect == false && view is HybridWebView)
             {
-                if (GetUrlPolicy(request.Url, true)?.UrlPolicy == UrlPolicy.Internal){
+                if (GetUrlPolicy(request.Url, true)?.UrlPolicy == UrlPolicy.LOADINTERNAL){
                     (view as HybridWebView)?.PostOnNavigateEvent(request.Url?.ToString() ?? "");
                 }
             }
@@ -237,7 +237,7 @@ public class HybridWebViewClient : WebViewClient
 			// Subframe requests are always internal, so only main-frame navigations can leave the
 			// app.
 			var policy = this.GetUrlPolicy(request.Url, request.IsForMainFrame);
-            if (policy.UrlPolicy == UrlPolicy.External)
+            if (policy.UrlPolicy == UrlPolicy.LOADEXTERNAL)
             {
                 var url = policy.Url ?? request.Url?.ToString() ?? "";
 	            if (url.StartsWith("tel:"))
@@ -263,7 +263,7 @@ public class HybridWebViewClient : WebViewClient
 
 			// True blocks the web view's own load: external URLs, and a policy left at the enum
 			// default, are never loaded in place.
-			return new [] { UrlPolicy.External, default(UrlPolicy) }.Contains(policy.UrlPolicy);
+			return new [] { UrlPolicy.LOADEXTERNAL, default(UrlPolicy) }.Contains(policy.UrlPolicy);
 		}
 		catch (Exception ex)
 		{
@@ -281,12 +281,12 @@ public class HybridWebViewClient : WebViewClient
         var allowedPatterns = this.WebViewOptions?.AllowedUrlPatterns ?? new string[0];
 
         // When navigating on an external frame, always allow
-        if (isForMainFrame == false) return new UrlPolicyResponse { UrlPolicy = UrlPolicy.Internal };
+        if (isForMainFrame == false) return new UrlPolicyResponse { UrlPolicy = UrlPolicy.LOADINTERNAL };
 
         // External page! Try to navigate with system browser (e.g., Safari, Chrome)
         if (!allowedPatterns.Any(pattern => System.Text.RegularExpressions.Regex.IsMatch(url, pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase)))
         {
-            return new UrlPolicyResponse { UrlPolicy = UrlPolicy.External };
+            return new UrlPolicyResponse { UrlPolicy = UrlPolicy.LOADEXTERNAL };
         }
             
         // See if this is a modern cordova based redirect link
@@ -302,16 +302,16 @@ public class HybridWebViewClient : WebViewClient
 	            {
 					// The message's url, when given, replaces the request URL as the external
 					// target.
-					return new UrlPolicyResponse { UrlPolicy = UrlPolicy.External, Url = msg.url };
+					return new UrlPolicyResponse { UrlPolicy = UrlPolicy.LOADEXTERNAL, Url = msg.url };
 	            }
 	        }
         }
         else if (requestUrl?.QueryParameterNames?.Any(x => x.ToLower() == "uwcuexternal") == true)
         {
             // Always redirect to an external browser
-            return new UrlPolicyResponse { UrlPolicy = UrlPolicy.External };
+            return new UrlPolicyResponse { UrlPolicy = UrlPolicy.LOADEXTERNAL };
         }
-        return new UrlPolicyResponse { UrlPolicy = UrlPolicy.Internal };
+        return new UrlPolicyResponse { UrlPolicy = UrlPolicy.LOADINTERNAL };
     }
 
     public override void OnPageStarted(Android.Webkit.WebView? view, string? url, Android.Graphics.Bitmap? favicon)

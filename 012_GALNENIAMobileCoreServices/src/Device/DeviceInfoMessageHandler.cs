@@ -36,7 +36,7 @@ namespace GALNENIA.Mobile.Core.Services.Device
             }
             catch (Exception e)
             {
-                _logger.Log($"Error in GetDeviceInfo", e, LogLevel.ERROR);
+                _logger.Log($"Error in GetDeviceInfo", e, LogLevel.Error);
                 return new GetDeviceInfoResponse
                 {
                     Successful = false,

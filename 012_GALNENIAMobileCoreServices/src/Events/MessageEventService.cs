@@ -56,7 +56,7 @@ namespace GALNENIA.Mobile.Core.Services.Events
 
                 // A RESPONSE answers a request this side sent; an unknown or already-used id is
                 // dropped silently, since TryRemove lets each callback fire at most once.
-                if (envelope.MessageType == MessageType.RESPONSE)
+                if (envelope.MessageType == MessageType.Response)
                 {
                     if (CallbackMap.TryRemove(envelope.RequestId, out Action<string> callBack))
                     {
@@ -71,7 +71,7 @@ namespace GALNENIA.Mobile.Core.Services.Events
             }
             catch (Exception e)
             {
-                Logger.Log($"Error in OnMessageEventHandler", e, LogLevel.ERROR);
+                Logger.Log($"Error in OnMessageEventHandler", e, LogLevel.Error);
                 BaseResponse response = new BaseResponse()
                 {
                     Successful = false,
@@ -208,7 +208,7 @@ namespace GALNENIA.Mobile.Core.Services.Events
             {
                 OperationName = operationName,
                 RequestId = id,
-                MessageType = (callbackId == null) ? MessageType.REQUEST : MessageType.RESPONSE,
+                MessageType = (callbackId == null) ? MessageType.Request : MessageType.Response,
                 Data = data.SerializeJSON()
             }.SerializeJSON();
 

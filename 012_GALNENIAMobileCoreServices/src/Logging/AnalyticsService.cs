@@ -13,7 +13,7 @@ public class AnalyticsService : IAnalyticsService
 	}
 
 	public void TrackEvent(string eventName, IDictionary<string, object>? details = null,
-	                       EventVerbosity verbosity = EventVerbosity.Warning)
+	                       EventVerbosity verbosity = EventVerbosity.Normal)
 	{
 		try
 		{
@@ -47,7 +47,7 @@ public class AnalyticsService : IAnalyticsService
 	}
 
 	public void TrackEvent(EventRecord eventRecord,
-	                       EventVerbosity verbosity = EventVerbosity.Warning)
+	                       EventVerbosity verbosity = EventVerbosity.Normal)
 	{
 		// A record with null Details logs without a scope.
 		TrackEvent(eventRecord.EventName,

@@ -38,7 +38,7 @@ public class LoggingService : ILoggingService
         return _logger.BeginScope(state);
     }
 
-    public void Log(string message, Exception? ex = null, Abstractions.LogLevel level = Abstractions.LogLevel.INFORMATION,
+    public void Log(string message, Exception? ex = null, Abstractions.LogLevel level = Abstractions.LogLevel.Info,
         IDictionary<string, object>? details = null)
     {
         // Serializes logging so a per-call details scope is opened and disposed around only its
@@ -51,21 +51,20 @@ public class LoggingService : ILoggingService
             {
                 scope = _logger.BeginScope(details);
             }
-            // DEBUG and any unknown level are written as Information, so nothing is filtered out
+            // Info and any other level are written as Information, so nothing is filtered out
             // here by level.
             switch (level)
             {
-                case Abstractions.LogLevel.WARNING:
+                case Abstractions.LogLevel.Warn:
                     _logger.LogWarning(ex, message);
                     break;
-                case Abstractions.LogLevel.ERROR:
+                case Abstractions.LogLevel.Error:
                     _logger.LogError(ex, message);
                     break;
-                case Abstractions.LogLevel.CRITICAL:
+                case Abstractions.LogLevel.Fatal:
                     _logger.LogCritical(ex, message);
                     break;
-                case Abstractions.LogLevel.INFORMATION:
-                case Abstractions.LogLevel.DEBUG:
+                case Abstractions.LogLevel.Info:
                 default:
                     _logger.LogInformation(ex, message);
                     break;
@@ -86,7 +85,7 @@ public class LoggingService : ILoggingService
         }
     }
 
-    public void Log(ErrorRecord error, Abstractions.LogLevel level = Abstractions.LogLevel.INFORMATION)
+    public void Log(ErrorRecord error, Abstractions.LogLevel level = Abstractions.LogLevel.Info)
     {
         Log(error.Message, error.Exception, level, error.Details);
     }
@@ -94,8 +93,8 @@ public class LoggingService : ILoggingService
     private void MonitorCrashes()
     {
         // Both handlers log at CRITICAL through the same mutexed path as ordinary calls.
-        AppDomain.CurrentDomain.UnhandledException += (s, e) => Log("Crash", (Exception)e.ExceptionObject, level: Abstractions.LogLevel.CRITICAL);
+        AppDomain.CurrentDomain.UnhandledException += (s, e) => Log("Crash", (Exception)e.ExceptionObject, level: Abstractions.LogLevel.Fatal);
     
-        TaskScheduler.UnobservedTaskException += (s, e) => Log("Crash", e.Exception, level: Abstractions.LogLevel.CRITICAL);
+        TaskScheduler.UnobservedTaskException += (s, e) => Log("Crash", e.Exception, level: Abstractions.LogLevel.Fatal);
     }
 }

@@ -23,7 +23,7 @@ public class MobileAPILogger : ILogger
         // Wrap in try catch to avoid infinite logging if the outcome of this method is to log again
         try
         {
-            var logData = new MobileAPILogData(logLevel.ToString(), formatter(state, exception), exception);
+            var logData = new MobileAPILogData(logLevel.ToString(), formatter(state, exception), exception, null);
             // Structured state such as message template arguments becomes scope entries; null
             // values are dropped.
             if (state is IEnumerable<KeyValuePair<string, object>> safeState)

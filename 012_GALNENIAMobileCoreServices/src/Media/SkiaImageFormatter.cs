@@ -17,10 +17,10 @@ namespace GALNENIA.Mobile.Core.Services.Media
             {
                 await fileStream.CopyToAsync(memStream).ConfigureAwait(false);
             }
-            return await FormatImageAsync(memStream, options, inlineDisposal: true).ConfigureAwait(false);
+            return await FormatImageAsync(memStream, options, disposeStream: true).ConfigureAwait(false);
         }
 
-        public Task<string> FormatImageAsync(System.IO.Stream stream, ImageOptions options, bool inlineDisposal = false)
+        public Task<string> FormatImageAsync(System.IO.Stream stream, ImageOptions options, bool disposeStream = false)
         {
             // Rewinds to the start, since the caller may have just written to the stream or
             // already read it.
@@ -31,7 +31,7 @@ namespace GALNENIA.Mobile.Core.Services.Media
 
             // The stream is disposed only when this formatter created it; a caller-owned stream is
             // left open.
-            if (inlineDisposal)
+            if (disposeStream)
             {
                 stream.Dispose();
             }
@@ -40,7 +40,7 @@ namespace GALNENIA.Mobile.Core.Services.Media
             // it.
             var source = SKBitmap.FromImage(image);
 
-            if (inlineDisposal)
+            if (disposeStream)
             {
                 image.Dispose();
             }

@@ -21,7 +21,7 @@ namespace GALNENIA.Mobile.Core.Services.Settings
             // The event is tracked before validation, so an Unknown reason is still recorded.
             _analyticsService.TrackEvent(nameof(ResetApp), new Dictionary<string, object>() { ["ResetReason"] = reason });
 
-            if (reason == ResetReason.Unknown)
+            if (reason == ResetReason.UNKNOWN)
             {
                 // Unknown is rejected and no subscribers run.
                 throw new ArgumentException("Invalid reset reason supplied.");

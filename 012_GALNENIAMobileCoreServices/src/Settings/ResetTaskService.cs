@@ -42,7 +42,7 @@ namespace GALNENIA.Mobile.Core.Services.Settings
                 }
                 catch (Exception ex)
                 {
-                    _logger.Log("Error in HandleResetEvent", ex, properties: new Dictionary<string, object>()
+                    _logger.Log("Error in HandleResetEvent", ex, details: new Dictionary<string, object>()
                     {
                         ["ResetTask"] = task.GetType().Name
                     });

@@ -2,7 +2,7 @@
 // a file on the device's disk, opened for reading.
 namespace Microsoft.Maui.Storage
 {
-    public class FileResult
+    public partial class FileResult
     {
         public FileResult(string fullPath)
         {

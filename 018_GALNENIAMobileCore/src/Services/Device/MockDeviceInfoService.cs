@@ -1,5 +1,6 @@
 using Microsoft.Maui.Devices;
 using GALNENIA.Mobile.Core.Abstractions;
+using DeviceInfo = GALNENIA.Mobile.Core.Abstractions.DeviceInfo;
 namespace GALNENIA.Mobile.Core.Services.Device
 {
     /// <summary>

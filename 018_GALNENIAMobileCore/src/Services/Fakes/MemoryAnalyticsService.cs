@@ -9,11 +9,11 @@ namespace GALNENIA.Mobile.Core.Services.Fakes
     /// </summary>
     public class MemoryAnalyticsService : IAnalyticsService
     {
-        public void TrackEvent(string eventName, IDictionary<string, object> details = null, EventVerbosity verbosity = EventVerbosity.Moderate)
+        public void TrackEvent(string eventName, IDictionary<string, object> details = null, EventVerbosity verbosity = EventVerbosity.Normal)
         {
         }
 
-        public void TrackEvent(EventRecord eventRecord, EventVerbosity verbosity = EventVerbosity.Moderate)
+        public void TrackEvent(EventRecord eventRecord, EventVerbosity verbosity = EventVerbosity.Normal)
         {
         }
 

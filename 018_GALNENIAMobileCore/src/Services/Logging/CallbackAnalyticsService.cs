@@ -12,7 +12,7 @@ namespace GALNENIA.Mobile.Core.Services.Logging
     {
         public Action<string, IDictionary<string, object>, EventVerbosity> Callback { get; set; }
         
-        public void TrackEvent(string eventName, IDictionary<string, object> details = null, EventVerbosity verbosity = EventVerbosity.Moderate)
+        public void TrackEvent(string eventName, IDictionary<string, object> details = null, EventVerbosity verbosity = EventVerbosity.Normal)
         {
             if (Callback != null)
             {
@@ -23,7 +23,7 @@ namespace GALNENIA.Mobile.Core.Services.Logging
             throw new NotImplementedException();
         }
 
-        public void TrackEvent(EventRecord eventRecord, EventVerbosity verbosity = EventVerbosity.Moderate)
+        public void TrackEvent(EventRecord eventRecord, EventVerbosity verbosity = EventVerbosity.Normal)
         {
             // The cast throws InvalidCastException when Details is some other IDictionary; a null
             // Details passes through as null.

@@ -1,0 +1,49 @@
+// Stand-in for Mono.Android's Android.App.Activity on the Android device: a screen with a window
+// whose content view is inflated from the app's layout XML; the runner calls its lifecycle.
+using Android.Content;
+using Android.OS;
+using Android.Views;
+
+namespace Android.App
+{
+    public partial class Activity : ContextWrapper
+    {
+        private readonly Android.Widget.FrameLayout _content;
+
+        public Activity()
+        {
+            _content = new Android.Widget.FrameLayout(this) { Id = Android.Resource.Id.Content };
+        }
+
+        public Intent Intent { get; set; }
+
+        public override Context ApplicationContext => Application.Context;
+
+        public LayoutInflater LayoutInflater => LayoutInflater.From(this);
+
+        /// <summary>Inflates the layout resource into the window's content.</summary>
+        public virtual void SetContentView(int layoutResID)
+        {
+            _content.RemoveAllViews();
+            LayoutInflater.Inflate(layoutResID, _content, true);
+        }
+
+        public virtual void SetContentView(View view)
+        {
+            _content.RemoveAllViews();
+            _content.AddView(view);
+        }
+
+        public View FindViewById(int id) => _content.FindViewById(id);
+        public T FindViewById<T>(int id) where T : View => _content.FindViewById<T>(id);
+
+        protected virtual void OnCreate(Bundle savedInstanceState) { }
+        protected virtual void OnStart() { }
+        protected virtual void OnResume() { }
+        protected virtual void OnPause() { }
+        protected virtual void OnStop() { }
+        protected virtual void OnDestroy() { }
+        protected virtual void OnNewIntent(Intent intent) { }
+        protected virtual void OnSaveInstanceState(Bundle outState) { }
+    }
+}

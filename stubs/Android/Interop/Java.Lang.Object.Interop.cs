@@ -24,6 +24,14 @@ namespace Java.Lang
                 SetHandle(handle, transfer);
         }
 
+        /// <summary>For a subclass whose handle constructor chains to a parameterless base constructor.</summary>
+        internal void InitFromHandle(IntPtr handle, JniHandleOwnership transfer)
+        {
+            createdFromHandle = true;
+            if (handle != IntPtr.Zero)
+                SetHandle(handle, transfer);
+        }
+
         /// <summary>
         /// The JNI handle of this peer. An object made with the parameterless constructor (a managed
         /// subclass) gets its Java peer on first use; one made through the handle constructor has the

@@ -65,6 +65,15 @@ namespace Java.Lang
 
         public override int GetHashCode() => (GetType(), name).GetHashCode();
 
+        /// <summary>The constant of T named name.</summary>
+        protected static T Constant<T>(string name) where T : Enum => (T)ConstantsOf(typeof(T)).First(e => e.name == name);
+
+        /// <summary>The constant of T named name, or null when there is none.</summary>
+        protected static T Find<T>(string name) where T : Enum => (T)ConstantsOf(typeof(T)).FirstOrDefault(e => e.name == name);
+
+        /// <summary>A fresh array of T's constants in declaration order.</summary>
+        protected static T[] Constants<T>() where T : Enum => ConstantsOf(typeof(T)).Cast<T>().ToArray();
+
         static readonly ConcurrentDictionary<System.Type, Enum[]> constants = new ConcurrentDictionary<System.Type, Enum[]>();
 
         /// <summary>

@@ -7,6 +7,24 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
+    /// <summary>
+    /// The argument slots of one JNI call (a jvalue array on the caller's stack); null when the
+    /// member takes no arguments, so callers outside an unsafe context can pass null.
+    /// </summary>
+    public sealed unsafe partial class JniArguments
+    {
+        readonly JniArgumentValue* values;
+
+        JniArguments(JniArgumentValue* values)
+        {
+            this.values = values;
+        }
+
+        public static implicit operator JniArguments(JniArgumentValue* values) => values == null ? null : new JniArguments(values);
+
+        internal static JniArgumentValue* Values(JniArguments arguments) => arguments is null ? null : arguments.values;
+    }
+
     /// <summary>A Java class as JNI names it; PeerReference is the handle of its java.lang.Class.</summary>
     public partial class JniType
     {
@@ -77,61 +95,61 @@ namespace Java.Interop
         }
 
         /// <summary>A reference for the Java object being created; the peer binds it with SetHandle.</summary>
-        public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+        public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArguments parameters)
         {
             return new JniObjectReference(JniHandles.NewPending(), JniObjectReferenceType.Local);
         }
 
         /// <summary>Runs the Java constructor: a stand-in registered "&lt;init&gt;.(sig)V" for the class, if any.</summary>
-        public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+        public void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArguments parameters)
         {
-            JavaStandIns.Invoke(members.JniPeerTypeName, "<init>." + constructorSignature, JniPeerMembers.Target(self), parameters, false);
+            JavaStandIns.Invoke(members.JniPeerTypeName, "<init>." + constructorSignature, JniPeerMembers.Target(self), JniArguments.Values(parameters), false);
         }
 
-        object Call(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, bool allowManaged) =>
-            JavaStandIns.Invoke(members.JniPeerTypeName, encodedMember, JniPeerMembers.Target(self), parameters, allowManaged);
+        object Call(string encodedMember, IJavaPeerable self, JniArguments parameters, bool allowManaged) =>
+            JavaStandIns.Invoke(members.JniPeerTypeName, encodedMember, JniPeerMembers.Target(self), JniArguments.Values(parameters), allowManaged);
 
         static JniObjectReference Ref(object value) => new JniObjectReference(JavaConvert.ToLocalHandle(value), JniObjectReferenceType.Local);
 
-        public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters, true);
-        public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters, false);
-        public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters, true);
+        public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => Call(encodedMember, self, parameters, true);
+        public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => Call(encodedMember, self, parameters, false);
+        public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => Call(encodedMember, self, parameters, true);
 
-        public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<bool>(Call(encodedMember, self, parameters, true) ?? false);
-        public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<bool>(Call(encodedMember, self, parameters, false) ?? false);
-        public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<bool>(Call(encodedMember, self, parameters, true) ?? false);
+        public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<bool>(Call(encodedMember, self, parameters, true) ?? false);
+        public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<bool>(Call(encodedMember, self, parameters, false) ?? false);
+        public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<bool>(Call(encodedMember, self, parameters, true) ?? false);
 
-        public sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<sbyte>(Call(encodedMember, self, parameters, true) ?? (sbyte)0);
-        public sbyte InvokeNonvirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<sbyte>(Call(encodedMember, self, parameters, false) ?? (sbyte)0);
-        public sbyte InvokeAbstractSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<sbyte>(Call(encodedMember, self, parameters, true) ?? (sbyte)0);
+        public sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<sbyte>(Call(encodedMember, self, parameters, true) ?? (sbyte)0);
+        public sbyte InvokeNonvirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<sbyte>(Call(encodedMember, self, parameters, false) ?? (sbyte)0);
+        public sbyte InvokeAbstractSByteMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<sbyte>(Call(encodedMember, self, parameters, true) ?? (sbyte)0);
 
-        public char InvokeVirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<char>(Call(encodedMember, self, parameters, true) ?? '\0');
-        public char InvokeNonvirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<char>(Call(encodedMember, self, parameters, false) ?? '\0');
-        public char InvokeAbstractCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<char>(Call(encodedMember, self, parameters, true) ?? '\0');
+        public char InvokeVirtualCharMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<char>(Call(encodedMember, self, parameters, true) ?? '\0');
+        public char InvokeNonvirtualCharMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<char>(Call(encodedMember, self, parameters, false) ?? '\0');
+        public char InvokeAbstractCharMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<char>(Call(encodedMember, self, parameters, true) ?? '\0');
 
-        public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<short>(Call(encodedMember, self, parameters, true) ?? (short)0);
-        public short InvokeNonvirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<short>(Call(encodedMember, self, parameters, false) ?? (short)0);
-        public short InvokeAbstractInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<short>(Call(encodedMember, self, parameters, true) ?? (short)0);
+        public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<short>(Call(encodedMember, self, parameters, true) ?? (short)0);
+        public short InvokeNonvirtualInt16Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<short>(Call(encodedMember, self, parameters, false) ?? (short)0);
+        public short InvokeAbstractInt16Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<short>(Call(encodedMember, self, parameters, true) ?? (short)0);
 
-        public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<int>(Call(encodedMember, self, parameters, true) ?? 0);
-        public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<int>(Call(encodedMember, self, parameters, false) ?? 0);
-        public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<int>(Call(encodedMember, self, parameters, true) ?? 0);
+        public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<int>(Call(encodedMember, self, parameters, true) ?? 0);
+        public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<int>(Call(encodedMember, self, parameters, false) ?? 0);
+        public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<int>(Call(encodedMember, self, parameters, true) ?? 0);
 
-        public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<long>(Call(encodedMember, self, parameters, true) ?? 0L);
-        public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<long>(Call(encodedMember, self, parameters, false) ?? 0L);
-        public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<long>(Call(encodedMember, self, parameters, true) ?? 0L);
+        public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<long>(Call(encodedMember, self, parameters, true) ?? 0L);
+        public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<long>(Call(encodedMember, self, parameters, false) ?? 0L);
+        public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<long>(Call(encodedMember, self, parameters, true) ?? 0L);
 
-        public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<float>(Call(encodedMember, self, parameters, true) ?? 0f);
-        public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<float>(Call(encodedMember, self, parameters, false) ?? 0f);
-        public float InvokeAbstractSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<float>(Call(encodedMember, self, parameters, true) ?? 0f);
+        public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<float>(Call(encodedMember, self, parameters, true) ?? 0f);
+        public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<float>(Call(encodedMember, self, parameters, false) ?? 0f);
+        public float InvokeAbstractSingleMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<float>(Call(encodedMember, self, parameters, true) ?? 0f);
 
-        public double InvokeVirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<double>(Call(encodedMember, self, parameters, true) ?? 0d);
-        public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<double>(Call(encodedMember, self, parameters, false) ?? 0d);
-        public double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaConvert.To<double>(Call(encodedMember, self, parameters, true) ?? 0d);
+        public double InvokeVirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<double>(Call(encodedMember, self, parameters, true) ?? 0d);
+        public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<double>(Call(encodedMember, self, parameters, false) ?? 0d);
+        public double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => JavaConvert.To<double>(Call(encodedMember, self, parameters, true) ?? 0d);
 
-        public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref(Call(encodedMember, self, parameters, true));
-        public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref(Call(encodedMember, self, parameters, false));
-        public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref(Call(encodedMember, self, parameters, true));
+        public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => Ref(Call(encodedMember, self, parameters, true));
+        public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => Ref(Call(encodedMember, self, parameters, false));
+        public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArguments parameters) => Ref(Call(encodedMember, self, parameters, true));
     }
 
     public sealed unsafe partial class JniStaticMethods
@@ -143,19 +161,19 @@ namespace Java.Interop
             this.members = members;
         }
 
-        object Call(string encodedMember, JniArgumentValue* parameters) =>
-            JavaStandIns.Invoke(members.JniPeerTypeName, encodedMember, null, parameters, false);
+        object Call(string encodedMember, JniArguments parameters) =>
+            JavaStandIns.Invoke(members.JniPeerTypeName, encodedMember, null, JniArguments.Values(parameters), false);
 
-        public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => Call(encodedMember, parameters);
-        public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => JavaConvert.To<bool>(Call(encodedMember, parameters) ?? false);
-        public sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => JavaConvert.To<sbyte>(Call(encodedMember, parameters) ?? (sbyte)0);
-        public char InvokeCharMethod(string encodedMember, JniArgumentValue* parameters) => JavaConvert.To<char>(Call(encodedMember, parameters) ?? '\0');
-        public short InvokeInt16Method(string encodedMember, JniArgumentValue* parameters) => JavaConvert.To<short>(Call(encodedMember, parameters) ?? (short)0);
-        public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => JavaConvert.To<int>(Call(encodedMember, parameters) ?? 0);
-        public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => JavaConvert.To<long>(Call(encodedMember, parameters) ?? 0L);
-        public float InvokeSingleMethod(string encodedMember, JniArgumentValue* parameters) => JavaConvert.To<float>(Call(encodedMember, parameters) ?? 0f);
-        public double InvokeDoubleMethod(string encodedMember, JniArgumentValue* parameters) => JavaConvert.To<double>(Call(encodedMember, parameters) ?? 0d);
-        public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) =>
+        public void InvokeVoidMethod(string encodedMember, JniArguments parameters) => Call(encodedMember, parameters);
+        public bool InvokeBooleanMethod(string encodedMember, JniArguments parameters) => JavaConvert.To<bool>(Call(encodedMember, parameters) ?? false);
+        public sbyte InvokeSByteMethod(string encodedMember, JniArguments parameters) => JavaConvert.To<sbyte>(Call(encodedMember, parameters) ?? (sbyte)0);
+        public char InvokeCharMethod(string encodedMember, JniArguments parameters) => JavaConvert.To<char>(Call(encodedMember, parameters) ?? '\0');
+        public short InvokeInt16Method(string encodedMember, JniArguments parameters) => JavaConvert.To<short>(Call(encodedMember, parameters) ?? (short)0);
+        public int InvokeInt32Method(string encodedMember, JniArguments parameters) => JavaConvert.To<int>(Call(encodedMember, parameters) ?? 0);
+        public long InvokeInt64Method(string encodedMember, JniArguments parameters) => JavaConvert.To<long>(Call(encodedMember, parameters) ?? 0L);
+        public float InvokeSingleMethod(string encodedMember, JniArguments parameters) => JavaConvert.To<float>(Call(encodedMember, parameters) ?? 0f);
+        public double InvokeDoubleMethod(string encodedMember, JniArguments parameters) => JavaConvert.To<double>(Call(encodedMember, parameters) ?? 0d);
+        public JniObjectReference InvokeObjectMethod(string encodedMember, JniArguments parameters) =>
             new JniObjectReference(JavaConvert.ToLocalHandle(Call(encodedMember, parameters)), JniObjectReferenceType.Local);
     }
 
@@ -213,9 +231,21 @@ namespace Java.Interop
             var name = JavaStandIns.FieldName(encodedMember);
             if (JavaStandIns.StaticFieldsOf(members.JniPeerTypeName).TryGetValue(name, out var v))
                 return v;
+            var type = members.ManagedPeerType;
             // A Java enum's constants are part of the class the binding describes.
-            if (members.ManagedPeerType != null && members.ManagedPeerType.IsSubclassOf(typeof(Java.Lang.Enum)))
-                return Java.Lang.Enum.ConstantsOf(members.ManagedPeerType).FirstOrDefault(e => e.Name() == name);
+            if (type != null && type.IsSubclassOf(typeof(Java.Lang.Enum)))
+                return Java.Lang.Enum.ConstantsOf(type).FirstOrDefault(e => e.Name() == name);
+            // A Kotlin object's INSTANCE: the one instance of the class, made on first use.
+            if (type != null && name == "INSTANCE" && encodedMember == "INSTANCE.L" + members.JniPeerTypeName + ";")
+            {
+                lock (this)
+                {
+                    var fields = JavaStandIns.StaticFieldsOf(members.JniPeerTypeName);
+                    if (!fields.TryGetValue(name, out v))
+                        fields[name] = v = Java.Lang.Object.GetObject(JniHandles.NewPending(), JniHandleOwnership.TransferLocalRef, type);
+                    return v;
+                }
+            }
             return null;
         }
 

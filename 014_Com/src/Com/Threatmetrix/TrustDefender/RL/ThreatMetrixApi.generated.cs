@@ -42,7 +42,7 @@ namespace Com.Threatmetrix.TrustDefender.RL {
 		static nint Validate (nint handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.threatmetrix.TrustDefender.RL.TMXModuleInitializerInterface'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.threatmetrix.TrustDefender.RL.TMXModuleInitializerInterface'.");
 			return handle;
 		}
 
@@ -209,7 +209,7 @@ namespace Com.Threatmetrix.TrustDefender.RL {
 		static nint Validate (nint handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.threatmetrix.TrustDefender.RL.TMXModuleMetadataProviderInterface'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.threatmetrix.TrustDefender.RL.TMXModuleMetadataProviderInterface'.");
 			return handle;
 		}
 

@@ -32,7 +32,7 @@ namespace GALNENIA.Mobile.App.Services
             _authSvc = authSvc;
         }
 
-        public ResetStage ResetStage => ResetStage.FINAL_CLEANUP;
+        public ResetStage ResetStage => ResetStage.CLEANUP;
 
         /// <summary>
         /// Local data is wiped first; a failure there is swallowed so that the reset flag and

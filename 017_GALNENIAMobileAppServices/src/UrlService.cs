@@ -65,7 +65,7 @@ public class UrlService : IUrlService
         }
         catch (Exception error)
         {
-            _logger.Log("Error in GetWebBranchUrl", error, extraInfo: new Dictionary<string, object>
+            _logger.Log("Error in GetWebBranchUrl", error, details: new Dictionary<string, object>
             {
                 ["Url"] = url
             });

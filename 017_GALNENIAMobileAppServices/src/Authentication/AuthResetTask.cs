@@ -14,10 +14,10 @@ public class AuthResetTask : IResetTask
         _authService = authSvc;
     }
     
-    public ResetStage ResetStage => ResetStage.AuthenticationService;
+    public ResetStage ResetStage => ResetStage.DEAUTHENTICATION;
     
     /// <summary>
-    /// Hands the reset reason through so a Revoked reset also revokes the grant on the server.
+    /// Hands the reset reason through so a user-requested reset also revokes the grant on the server.
     /// </summary>
     public Task HandleResetEvent(ResetReason reason)
     {

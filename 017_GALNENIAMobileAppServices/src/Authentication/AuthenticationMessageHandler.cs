@@ -99,9 +99,8 @@ public class AuthenticationMessageHandler : IMessageHandler
     {
         try
         {
-            // Marked as backend-initiated because this reset arrives as an incoming message, not
-            // from the member.
-            await _resetService.ResetApp(ResetReason.BackendInitiated).ConfigureAwait(false);
+            // The page asks for a reset when the member chooses to reset the app.
+            await _resetService.ResetApp(ResetReason.USER_REQUEST).ConfigureAwait(false);
             
             return new ResetAppResponse { Successful = true, ReturnCode = "SUCCESS", ReturnMessage = "SUCCESS"};
             

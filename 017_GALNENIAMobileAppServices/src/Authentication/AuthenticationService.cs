@@ -234,7 +234,7 @@ public class AuthenticationService : IAuthenticationService, IDisposable
             {
                 _authSettings.Delete("RefreshTokenData");
                 await _resetService
-                    .ResetApp(Core.Services.Settings.ResetReason.TokenExpired).ConfigureAwait(false);
+                    .ResetApp(Core.Services.Settings.ResetReason.AUTHGRANT_INVALID).ConfigureAwait(false);
             }
 
             return MethodResult.Failure(refreshRes.ReturnCode, refreshRes.ReturnMessage);
@@ -271,9 +271,9 @@ public class AuthenticationService : IAuthenticationService, IDisposable
     /// </remarks>
     public async Task ResetService(ResetReason reason)
     {
-        // The grant is revoked on the server only for a Revoked reset, and this happens before
+        // The grant is revoked on the server only for a user-requested reset, and this happens before
         // local credentials are deleted, since the request needs the stored refresh token.
-        if (reason == ResetReason.Revoked)
+        if (reason == ResetReason.USER_REQUEST)
         {
             // revoke the authorization grant
             await _apiClient.RevokeAuthorizationGrant(new()
@@ -299,7 +299,7 @@ public class AuthenticationService : IAuthenticationService, IDisposable
         // kind this device offers.
         deviceInfo["BiometryType"] = await GetBiometryType().ConfigureAwait(false);
 
-        var request = new ActivateAuthorizationGrantRequest()
+        var request = new API.Abstractions.ActivateAuthorizationGrantRequest()
         {
             ActivationHash = activationHash,
             DeviceInfo = deviceInfo
@@ -401,7 +401,7 @@ public class AuthenticationService : IAuthenticationService, IDisposable
             if (enabled && !handlerResults.IsConfigured && !saveAuthHashResult.Successful)
                 // if the call failed and we are trying to enable an auth method that was not previously configured then
                 // we need to disable it locally, because the configuration was successful, but the backend hash save failed.
-                await handler.ConfigureAuth(false).ConfigureAwait(false);
+                await handler.ConfigureAuth(false, null).ConfigureAwait(false);
 
             // The overall result is the server save result, even when local configuration
             // succeeded.
@@ -433,18 +433,18 @@ public class AuthenticationService : IAuthenticationService, IDisposable
             switch (refreshResult.ReturnCode)
             {
                 case "EXPIRED_REFRESH_TOKEN":
-                    return MethodResult.Success(AuthStatus.CredentialsExpired);
+                    return MethodResult.Success(AuthStatus.Renewal);
                 case "AUTH_NOT_CONFIGURED":
                 case "INVALID_REFRESH_TOKEN":
                     // A missing or invalid refresh token counts as a forced reset if that flag was
                     // set, otherwise as never registered.
-                    return MethodResult.Success(_authSettings.ForcedReset ? AuthStatus.ForcedReset : AuthStatus.NotRegistered);
+                    return MethodResult.Success(_authSettings.ForcedReset ? AuthStatus.NewForcedReset : AuthStatus.New);
                 default:
                     return MethodResult.Failure<AuthStatus>(refreshResult.ReturnCode, refreshResult.ReturnMessage);
             }
         }
             
-        return MethodResult.Success(AuthStatus.Registered);
+        return MethodResult.Success(AuthStatus.Active);
     }
 
     private async Task<string> GetBiometryType()

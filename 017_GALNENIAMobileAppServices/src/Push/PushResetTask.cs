@@ -3,7 +3,7 @@ using GALNENIA.Mobile.Core.Services.Settings;
 namespace GALNENIA.Mobile.App.Services.Push;
 
 /// <summary>
-/// Runs in the Final reset stage and removes this device from push notifications.
+/// Runs in the Services stage, while the access token is still stored, and removes this device from push notifications.
 /// </summary>
 public class PushResetTask : IResetTask
 {
@@ -14,7 +14,7 @@ public class PushResetTask : IResetTask
         _pushService = pushManager;
     }
 
-    public ResetStage ResetStage => ResetStage.Final;
+    public ResetStage ResetStage => ResetStage.SERVICES;
 
     public Task HandleResetEvent(ResetReason reason)
     {

@@ -2,6 +2,8 @@ using System.ComponentModel.DataAnnotations;
 using GALNENIA.Mobile.API.Abstractions;
 using GALNENIA.Mobile.App.Abstractions.Visa;
 using GALNENIA.Mobile.Core.Abstractions;
+using BaseRequest = GALNENIA.Mobile.Core.Abstractions.BaseRequest;
+using BaseResponse = GALNENIA.Mobile.Core.Abstractions.BaseResponse;
 
 namespace GALNENIA.Mobile.App.Services.Visa;
 

@@ -12,5 +12,6 @@ public enum ResetReason
     UNKNOWN,
     USER_REQUEST,
     AUTHGRANT_INVALID,
-    INTERNAL_ERROR
+    INTERNAL_ERROR,
+    APP_REFRESH
 }

@@ -80,6 +80,9 @@ namespace Android.StandIn
             set { _galleryImage = value; _gallerySet = true; }
         }
 
+        /// <summary>Other apps installed on the device (by package name).</summary>
+        public static ISet<string> InstalledPackages { get; } = new HashSet<string> { "com.android.chrome", "com.google.android.apps.walletnfcrel" };
+
         private static XDocument _manifest;
 
         /// <summary>The installed app's AndroidManifest.xml, or an empty manifest when absent.</summary>

@@ -1,12 +1,14 @@
 // Stand-in for Mono.Android's Android.App.Activity on the Android device: a screen with a window
-// whose content view is inflated from the app's layout XML; the runner calls its lifecycle.
+// whose content view is inflated from the app's layout XML; the runner drives its lifecycle
+// through Android.StandIn.ActivityHost. Activities started for a result are answered by the
+// device's own apps (camera, file picker: see Android.StandIn.DeviceApps).
 using Android.Content;
 using Android.OS;
 using Android.Views;
 
 namespace Android.App
 {
-    public partial class Activity : ContextWrapper
+    public partial class Activity : ContextThemeWrapper
     {
         private readonly Android.Widget.FrameLayout _content;
 
@@ -16,6 +18,27 @@ namespace Android.App
         }
 
         public Intent Intent { get; set; }
+
+        public Window Window { get; } = new Window();
+
+        public bool IsFinishing { get; private set; }
+
+        public virtual void Finish()
+        {
+            IsFinishing = true;
+            Android.StandIn.Device.Report("finish", GetType().FullName);
+        }
+
+        /// <summary>
+        /// Starts another app's activity; its answer comes back later to OnActivityResult on the
+        /// main thread.
+        /// </summary>
+        public virtual void StartActivityForResult(Intent intent, int requestCode)
+        {
+            Android.StandIn.Device.Report("startActivityForResult", intent + " (request " + requestCode + ")");
+            var (result, data) = Android.StandIn.DeviceApps.Answer(this, intent);
+            Task.Run(() => Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(() => OnActivityResult(requestCode, result, data)));
+        }
 
         public override Context ApplicationContext => Application.Context;
 
@@ -45,5 +68,10 @@ namespace Android.App
         protected virtual void OnDestroy() { }
         protected virtual void OnNewIntent(Intent intent) { }
         protected virtual void OnSaveInstanceState(Bundle outState) { }
+        protected virtual void OnRestoreInstanceState(Bundle savedInstanceState) { }
+        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+        public virtual void OnWindowFocusChanged(bool hasFocus) { }
+        public virtual void OnUserInteraction() { }
+        public virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
     }
 }

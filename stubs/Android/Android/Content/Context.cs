@@ -9,6 +9,28 @@ namespace Android.Content
 
         public virtual Context ApplicationContext => Android.App.Application.Context;
 
+        public virtual string PackageName => Android.StandIn.Device.PackageName;
+
+        public virtual Android.Content.PM.PackageManager PackageManager { get; } = new Android.Content.PM.PackageManager();
+
+        public virtual Android.Content.PM.ApplicationInfo ApplicationInfo =>
+            new Android.Content.PM.ApplicationInfo { PackageName = Android.StandIn.Device.PackageName };
+
+        /// <summary>The app's private files folder under the device data folder.</summary>
+        public virtual Java.IO.File FilesDir => DataSubfolder("files");
+
+        /// <summary>The app's cache folder under the device data folder.</summary>
+        public virtual Java.IO.File CacheDir => DataSubfolder("cache");
+
+        private static Java.IO.File DataSubfolder(string name)
+        {
+            var path = Path.Combine(Android.StandIn.Device.DataDirectory, name);
+            Directory.CreateDirectory(path);
+            return new Java.IO.File(path);
+        }
+
+        public string GetString(int resId) => Resources.GetString(resId);
+
         public virtual void StartActivity(Intent intent)
         {
             Android.StandIn.Device.Report("startActivity", intent?.ToString());

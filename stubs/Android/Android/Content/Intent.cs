@@ -4,7 +4,7 @@ using System.Text;
 
 namespace Android.Content
 {
-    public partial class Intent : Java.Lang.Object
+    public partial class Intent : Java.Lang.Object, Android.OS.IParcelable
     {
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionDial = "android.intent.action.DIAL";
@@ -13,6 +13,11 @@ namespace Android.Content
         public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryLauncher = "android.intent.category.LAUNCHER";
+        public const string ActionChooser = "android.intent.action.CHOOSER";
+        public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+        public const string ExtraIntent = "android.intent.extra.INTENT";
+        public const string ExtraTitle = "android.intent.extra.TITLE";
+        public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
 
         private readonly Dictionary<string, object> _extras = new Dictionary<string, object>();
 
@@ -32,6 +37,11 @@ namespace Android.Content
         }
 
         public string Action { get; set; }
+        public string Package { get; set; }
+        public ICollection<string> Categories { get; } = new List<string>();
+
+        public Intent AddCategory(string category) { Categories.Add(category); return this; }
+        public Intent SetPackage(string packageName) { Package = packageName; return this; }
         public Android.Net.Uri Data { get; set; }
         public string DataString => Data?.ToString();
 
@@ -39,15 +49,61 @@ namespace Android.Content
         public Intent PutExtra(string name, int value) { _extras[name] = value; return this; }
         public Intent PutExtra(string name, bool value) { _extras[name] = value; return this; }
 
+        public Intent PutExtra(string name, Android.OS.IParcelable value) { _extras[name] = value; return this; }
+        public Intent PutExtra(string name, Android.OS.IParcelable[] value) { _extras[name] = value; return this; }
+
+        public Java.Lang.Object GetParcelableExtra(string name) => _extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
+
+        /// <summary>Several items the answering app hands back (a multiple pick).</summary>
+        public ClipData ClipData { get; set; }
+
+        /// <summary>An intent that lets the user choose the app that handles target.</summary>
+        public static Intent CreateChooser(Intent target, string title)
+        {
+            var chooser = new Intent(ActionChooser);
+            chooser.PutExtra(ExtraIntent, target);
+            chooser.PutExtra(ExtraTitle, title);
+            return chooser;
+        }
+
+        public int DescribeContents() => 0;
+        public void WriteToParcel(Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
+
         public string GetStringExtra(string name) => _extras.TryGetValue(name, out var v) ? v as string : null;
 
         public override string ToString()
         {
             var sb = new StringBuilder("Intent { ");
             if (Action != null) sb.Append("act=").Append(Action).Append(' ');
+            if (Categories.Count > 0) sb.Append("cat=[").Append(string.Join(",", Categories)).Append("] ");
             if (Data != null) sb.Append("dat=").Append(Data).Append(' ');
-            if (_extras.Count > 0) sb.Append("extras=").Append(string.Join(",", _extras.Select(e => e.Key + "=" + e.Value))).Append(' ');
+            if (Package != null) sb.Append("pkg=").Append(Package).Append(' ');
+            if (_extras.Count > 0) sb.Append("extras=").Append(string.Join(",", _extras.Select(e => e.Key + "=" + (e.Value is Array a ? "[" + string.Join(",", a.Cast<object>()) + "]" : e.Value)))).Append(' ');
             return sb.Append('}').ToString();
+        }
+    }
+
+    /// <summary>Items (URIs) handed back together.</summary>
+    public partial class ClipData : Java.Lang.Object
+    {
+        private readonly List<Item> _items = new List<Item>();
+
+        public ClipData(IEnumerable<Android.Net.Uri> uris)
+        {
+            _items.AddRange(uris.Select(u => new Item(u)));
+        }
+
+        public int ItemCount => _items.Count;
+        public Item GetItemAt(int index) => _items[index];
+
+        public partial class Item : Java.Lang.Object
+        {
+            public Item(Android.Net.Uri uri)
+            {
+                Uri = uri;
+            }
+
+            public Android.Net.Uri Uri { get; }
         }
     }
 }

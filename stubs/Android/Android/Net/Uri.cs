@@ -2,7 +2,7 @@
 // parsed from text, with its parts and decoded query parameters.
 namespace Android.Net
 {
-    public partial class Uri : Java.Lang.Object
+    public partial class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
         private readonly string _text;
         private readonly System.Uri _uri;
@@ -61,6 +61,9 @@ namespace Android.Net
             QueryPairs().Where(p => p.Key == key).Select(p => p.Value).ToList();
 
         public override string ToString() => _text;
+
+        public int DescribeContents() => 0;
+        public void WriteToParcel(Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
 
         public override bool Equals(object obj) => obj is Uri other && other._text == _text;
         public override int GetHashCode() => _text.GetHashCode();

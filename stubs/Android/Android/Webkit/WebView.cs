@@ -200,8 +200,12 @@ namespace Android.Webkit
         }
 
         /// <summary>The URIs a file chooser answered with (a Java array of Uri, or one Uri).</summary>
-        internal static Func<Java.Lang.Object, Android.Net.Uri[]> UrisOf { get; set; } =
-            value => value is Android.Net.Uri uri ? new[] { uri } : null;
+        private static Android.Net.Uri[] UrisOf(Java.Lang.Object value) => value switch
+        {
+            Java.Lang.ObjectArray array => array.Items.OfType<Android.Net.Uri>().ToArray(),
+            Android.Net.Uri uri => new[] { uri },
+            _ => null
+        };
 
         internal static string OriginOf(string url)
         {

@@ -18,6 +18,32 @@ namespace Java.IO
 
         public bool Exists() => System.IO.File.Exists(AbsolutePath) || System.IO.Directory.Exists(AbsolutePath);
 
+        public bool Mkdirs()
+        {
+            if (System.IO.Directory.Exists(AbsolutePath)) return false;
+            System.IO.Directory.CreateDirectory(AbsolutePath);
+            return true;
+        }
+
+        /// <summary>Creates a new empty file named prefix + random digits + suffix in the folder.</summary>
+        public static File CreateTempFile(string prefix, string suffix, File directory)
+        {
+            var folder = directory?.AbsolutePath ?? System.IO.Path.GetTempPath();
+            System.IO.Directory.CreateDirectory(folder);
+            while (true)
+            {
+                var path = System.IO.Path.Combine(folder, prefix + Random.Shared.NextInt64(long.MaxValue) + (suffix ?? ".tmp"));
+                try
+                {
+                    using (new System.IO.FileStream(path, System.IO.FileMode.CreateNew)) { }
+                    return new File(path);
+                }
+                catch (System.IO.IOException) when (System.IO.File.Exists(path))
+                {
+                }
+            }
+        }
+
         public bool Delete()
         {
             if (!System.IO.File.Exists(AbsolutePath)) return false;

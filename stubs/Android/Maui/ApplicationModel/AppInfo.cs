@@ -101,6 +101,8 @@ namespace Microsoft.Maui.ApplicationModel
         {
             CurrentActivity = activity;
         }
+
+        internal static void ActivityCreated(Android.App.Activity activity) => CurrentActivity = activity;
     }
 }
 

@@ -60,7 +60,7 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
     {
         base.OnCreate(savedInstanceState);
 
-        Platform.Init(this, savedInstanceState);
+        Microsoft.Maui.ApplicationModel.Platform.Init(this, savedInstanceState);
         // Preferences and secure storage must be migrated before the host is built, since services
         // may read them during startup.
         if (Startup.NeedToMigratePreferences())
@@ -102,7 +102,7 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
 		var zelleAction = FindViewById(Resource.Id.action_zelle);
 		if (zelleAction != null)
 		{
-			zelleAction.Click += (sender, args) => _zelleService?.HideZelle(notifyWebApp: true);
+			zelleAction.Click += (sender, args) => _zelleService?.HideZelle(goBack: true);
 		}
     }
 
@@ -250,7 +250,7 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
             { "StatusCode", args.StatusCode },
             { "ErrorMessage", args.ErrorMessage },
             { "URL", args.Url },
-        }, EventVerbosity.Minimal);
+        }, EventVerbosity.Normal);
 		// A failed first load still releases the splash so the user is not stuck on a frame that
 		// never draws.
 		WebViewReady();
@@ -308,7 +308,7 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
 
 		_mediaService = Services.GetService<IMediaService>() as MediaService;
         _analyticsService = Services.GetService<IAnalyticsService>();
-        _analyticsService?.TrackEvent("ServicesStarted", null, EventVerbosity.Minimal);
+        _analyticsService?.TrackEvent("ServicesStarted", null, EventVerbosity.Normal);
 
 		// Need to call GetService<T> for these services that's registered as a singleton, but is not injected elsewhere
 		Services.GetService<IVisaService>();
@@ -346,7 +346,7 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
 			// cover.
 			_hideUI.HideWhenFocusLost = true;
 
-			Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+			Microsoft.Maui.ApplicationModel.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 			base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 			// 342 is the request code reserved for the push-notification permission; it completes
 			// push registration instead of looking up a callback.
@@ -419,7 +419,7 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
         Services.GetService<IAnalyticsService>()?.TrackEvent("RestoreInstanceState", new Dictionary<string, object>
         {
             { nameof(_webView.Url), _webView?.Url }
-        }, EventVerbosity.Minimal);
+        }, EventVerbosity.Normal);
 
     }
 

@@ -355,7 +355,7 @@ namespace GALNENIA.Mobile.App.Services.Visa
                 // until each completes.
                 var response = new GetAvailableWalletsResponse(
                     result.EncryptedRequest.ConvertAll(
-                        async req => await _getAvailableWallets.MakeCall(() => _pushProvisioningInterface?.GetSupportedWallets(new VPSupportedWalletRequest(req))))
+                        async req => await _getAvailableWallets.MakeCall(() => _pushProvisioningInterface?.GetSupportedWallets(new VPSupportedWalletRequest(req, null))))
                             .ConvertAll(x => x.Result));
 
                 // Overall success requires every card's lookup to succeed; the code and message
@@ -409,13 +409,13 @@ namespace GALNENIA.Mobile.App.Services.Visa
                 }
             });
 
-            if (request.WalletType == GALNENIA.Mobile.App.Abstractions.Visa.WalletType.Google)
+            if (request.WalletType == GALNENIA.Mobile.App.Abstractions.Visa.WalletType.GooglePay)
             {
                 // Returns "" when no entry has the requested wallet available, or when the wallet
                 // type is neither Google nor Samsung; the caller treats "" as unavailable.
                 return availableWallets.AvailableWallets.FirstOrDefault(w => w.GoogleWallet.Available)?.GoogleWallet.Name ?? "";
             }
-            else if (request.WalletType == GALNENIA.Mobile.App.Abstractions.Visa.WalletType.Samsung)
+            else if (request.WalletType == GALNENIA.Mobile.App.Abstractions.Visa.WalletType.SamsungPay)
             {
                 return availableWallets.AvailableWallets.FirstOrDefault(w => w.SamsungWallet.Available)?.SamsungWallet.Name ?? "";
             }
@@ -441,7 +441,7 @@ namespace GALNENIA.Mobile.App.Services.Visa
                 var response = await _provisionCard.MakeCall(() =>
                     _pushProvisioningInterface?.StartCardProvisioning(Android.App.Application.Context,
                         new VPCardProvisioningRequest(
-                            request.WalletType == GALNENIA.Mobile.App.Abstractions.Visa.WalletType.Google ? VPSupportedWalletCode.GooglePayPushProvision : VPSupportedWalletCode.SamsungPayPushProvision,
+                            request.WalletType == GALNENIA.Mobile.App.Abstractions.Visa.WalletType.GooglePay ? VPSupportedWalletCode.GooglePayPushProvision : VPSupportedWalletCode.SamsungPayPushProvision,
                             walletName)));
 
                 return response;

@@ -68,6 +68,9 @@ public sealed class AppRunner : IWebPage, IDisposable
         Page = Activity.FindViewById<WebView>(GALNENIA.Mobile.AndroidApp.Resource.Id.web_view);
     }
 
+    /// <summary>The web branch comes back after an outage (a test stops it through Web).</summary>
+    public void RestartWebBranch(int port) => Web = WebBranchServer.Start(port, 0, Api.Store);
+
     // ---- the page ----
 
     public void OnLoaded(WebView view, string url, string html)

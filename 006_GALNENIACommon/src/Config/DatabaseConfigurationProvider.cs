@@ -142,13 +142,7 @@ namespace GALNENIA.Common.Config
 
         private void OnExpiry(object state)
         {
-            // Load rethrows when nothing is loaded yet (or the last load had no rows); thrown on a
-            // timer thread that would end the process, so a failed timed reload is dropped here.
-            try
-            {
-                Load();
-            }
-            catch { }
+            Load();
         }
 
         /// <summary>

@@ -350,13 +350,14 @@ namespace GALNENIA.Mobile.App.Services.Visa
                 }
 
                 _provisioningCardNonce = result.Nonce;
-                // Each encrypted payload becomes its own SDK call, but all share one pending-call
-                // holder. The tasks are started without being awaited together, and .Result blocks
-                // until each completes.
-                var response = new GetAvailableWalletsResponse(
-                    result.EncryptedRequest.ConvertAll(
-                        async req => await _getAvailableWallets.MakeCall(() => _pushProvisioningInterface?.GetSupportedWallets(new VPSupportedWalletRequest(req, null))))
-                            .ConvertAll(x => x.Result));
+                // Each encrypted payload becomes its own SDK call; all share one pending-call
+                // holder, so each call is awaited before the next one starts.
+                var availableWallets = new List<AvailableWallets>();
+                foreach (var req in result.EncryptedRequest)
+                {
+                    availableWallets.Add(await _getAvailableWallets.MakeCall(() => _pushProvisioningInterface?.GetSupportedWallets(new VPSupportedWalletRequest(req, null))));
+                }
+                var response = new GetAvailableWalletsResponse(availableWallets);
 
                 // Overall success requires every card's lookup to succeed; the code and message
                 // come from the first entry that has one, or "" when none do.

@@ -1,8 +1,8 @@
 // Stand-in for Firebase (Xamarin.Firebase.Common / Xamarin.Firebase.Messaging) on the Android
 // device: FirebaseApp initialisation; FirebaseMessaging handing out this install's registration
-// token (made once, kept in the device data folder as firebase_token); the app's messaging service
-// (the FirebaseMessagingService subclass with the com.google.firebase.MESSAGING_EVENT intent filter)
-// receiving RemoteMessages that the runner delivers with FirebaseMessaging.DeliverMessage.
+// token (made once, kept in the device data folder as firebase_token, until RotateToken); the app's
+// messaging service (the FirebaseMessagingService subclass with the com.google.firebase.MESSAGING_EVENT
+// intent filter) receiving RemoteMessages that the runner delivers with FirebaseMessaging.DeliverMessage.
 using System.Reflection;
 using System.Security.Cryptography;
 
@@ -70,6 +70,13 @@ namespace Firebase.Messaging
                 return new Java.Lang.String(File.ReadAllText(TokenFile).Trim());
             }
         });
+
+        /// <summary>Runner hook: Firebase rotates this install's token; GetToken then hands out a new one.</summary>
+        public static void RotateToken()
+        {
+            lock (Gate)
+                File.Delete(TokenFile);
+        }
 
         /// <summary>Runner hook: a message arrives from Firebase Cloud Messaging. Android starts the
         /// app's messaging service (once; it then stays) and calls OnMessageReceived on a

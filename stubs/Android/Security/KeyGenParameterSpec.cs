@@ -2,7 +2,9 @@
 // made inside the Android key store (purposes, block modes, paddings, user-authentication rules),
 // the key store's exceptions, and the device's key store itself (KeyStoreEntries), which keeps each
 // key under its alias in a file under the device data folder.
+using System.Reflection;
 using System.Text.Json;
+using System.Text.Json.Serialization.Metadata;
 
 namespace Android.Security.Keystore
 {
@@ -140,6 +142,23 @@ namespace Android.Security.Keystore
     {
         private static readonly object Gate = new object();
 
+        // Only the key's own record is kept, not the Java peer members it inherits (its handle).
+        private static readonly JsonSerializerOptions Json = new JsonSerializerOptions
+        {
+            TypeInfoResolver = new DefaultJsonTypeInfoResolver
+            {
+                Modifiers =
+                {
+                    info =>
+                    {
+                        if (info.Type != typeof(AndroidKeyStoreSecretKey)) return;
+                        foreach (var inherited in info.Properties.Where(p => (p.AttributeProvider as MemberInfo)?.DeclaringType != typeof(AndroidKeyStoreSecretKey)).ToList())
+                            info.Properties.Remove(inherited);
+                    }
+                }
+            }
+        };
+
         private static string FilePath => Path.Combine(Android.StandIn.Device.DataDirectory, "keystore.json");
 
         private static Dictionary<string, AndroidKeyStoreSecretKey> Read()
@@ -147,11 +166,11 @@ namespace Android.Security.Keystore
             var path = FilePath;
             if (!File.Exists(path))
                 return new Dictionary<string, AndroidKeyStoreSecretKey>();
-            return JsonSerializer.Deserialize<Dictionary<string, AndroidKeyStoreSecretKey>>(File.ReadAllText(path));
+            return JsonSerializer.Deserialize<Dictionary<string, AndroidKeyStoreSecretKey>>(File.ReadAllText(path), Json);
         }
 
         private static void Write(Dictionary<string, AndroidKeyStoreSecretKey> entries) =>
-            File.WriteAllText(FilePath, JsonSerializer.Serialize(entries));
+            File.WriteAllText(FilePath, JsonSerializer.Serialize(entries, Json));
 
         public static AndroidKeyStoreSecretKey Get(string alias)
         {

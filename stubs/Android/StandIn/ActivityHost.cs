@@ -16,11 +16,17 @@ namespace Android.StandIn
             assemblies.SelectMany(a => a.GetTypes())
                 .FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
 
+        private static Activity _running;
+
+        /// <summary>The running (not destroyed) activity of that class, if any.</summary>
+        internal static Activity Running(Type activityType) => _running?.GetType() == activityType ? _running : null;
+
         /// <summary>Creates the activity for the intent and runs OnCreate, OnStart, OnResume and the first focus.</summary>
         public static Activity Launch(Type activityType, Intent intent = null, Bundle savedInstanceState = null)
         {
             return MainThread.InvokeOnMainThreadAsync(() =>
             {
+                _running = null;
                 var activity = (Activity)Activator.CreateInstance(activityType);
                 activity.Intent = intent ?? new Intent(Intent.ActionMain);
                 activity.PerformCreate(savedInstanceState);
@@ -28,7 +34,7 @@ namespace Android.StandIn
                 activity.PerformStart();
                 activity.PerformResume();
                 activity.OnWindowFocusChanged(true);
-                return activity;
+                return _running = activity;
             }).GetAwaiter().GetResult();
         }
 
@@ -61,7 +67,19 @@ namespace Android.StandIn
             activity.OnWindowFocusChanged(true);
         });
 
-        public static void Destroy(Activity activity) => Run(activity.PerformDestroy);
+        public static void Destroy(Activity activity) => Run(() =>
+        {
+            if (_running == activity) _running = null;
+            activity.PerformDestroy();
+        });
+
+        /// <summary>Android ends the app's process: the activity goes, and what the process kept in
+        /// memory (the launch record) is read afresh by the next launch.</summary>
+        public static void EndProcess(Activity activity)
+        {
+            Destroy(activity);
+            VersionTracking.ProcessEnded();
+        }
 
         /// <summary>The user touches the screen.</summary>
         public static void UserInteraction(Activity activity) => Run(activity.OnUserInteraction);

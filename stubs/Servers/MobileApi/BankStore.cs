@@ -143,9 +143,8 @@ public class BankStore
         {
             if (refreshToken == null || !_refreshTokens.TryGetValue(refreshToken, out var issued) || _grants[issued.GrantId].Revoked)
                 return "INVALID_REFRESH_TOKEN";
-            var grant = _grants[issued.GrantId];
-            grant.Revoked = true;
-            grant.PushToken = null;
+            // A revoked grant gets no pushes; its push registration stays as the app left it.
+            _grants[issued.GrantId].Revoked = true;
             return null;
         }
     }

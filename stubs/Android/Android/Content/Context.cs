@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's Android.Content.Context / ContextWrapper / ContentResolver on the
-// Android device: the app's handle on the device; starting an activity for another app is
-// reported on the device output.
+// Android device: the app's handle on the device; starting an activity is reported on the device
+// output, and an intent for the app's running activity is delivered to it.
 namespace Android.Content
 {
     public abstract partial class Context : Java.Lang.Object
@@ -31,9 +31,13 @@ namespace Android.Content
 
         public string GetString(int resId) => Resources.GetString(resId);
 
+        /// <summary>An intent for the app's running activity of that class reaches its OnNewIntent
+        /// (the app's activity is SingleTop); others are reported only.</summary>
         public virtual void StartActivity(Intent intent)
         {
             Android.StandIn.Device.Report("startActivity", intent?.ToString());
+            if (intent?.ComponentType != null && Android.StandIn.ActivityHost.Running(intent.ComponentType) is { } running)
+                Android.StandIn.ActivityHost.NewIntent(running, intent);
         }
     }
 

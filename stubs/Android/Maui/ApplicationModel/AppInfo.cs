@@ -61,6 +61,9 @@ namespace Microsoft.Maui.ApplicationModel
             _builds = builds.ToArray();
         }
 
+        /// <summary>The next Track is the first of a new process.</summary>
+        internal static void ProcessEnded() => _versions = null;
+
         private static List<string> Read(string key) =>
             Preferences.Get(key, "", SharedName).Split('|', StringSplitOptions.RemoveEmptyEntries).ToList();
 

@@ -38,7 +38,9 @@ public class PushNotificationHandler : PushNotificationHandler<MainActivity>
             .UseEnvironment(APP_ENVIRONMENT)
             .ConfigureAppConfiguration((context, services) => startup.BuildConfigs(context, services))
             .ConfigureServices((context, services) =>
-                services.ConfigureGALNENIALogging(context))
+                services.ConfigureGALNENIALogging(context)
+                    .AddSingleton<GALNENIA.Mobile.Core.Abstractions.IDeviceInfoService, GALNENIA.Mobile.Core.Services.Device.DeviceInfoService>()
+                    .AddSingleton<GALNENIA.Mobile.Core.Abstractions.ILoggingService, GALNENIA.Mobile.Core.Services.Logging.LoggingService>())
             .Build();
 
         return host.Services;

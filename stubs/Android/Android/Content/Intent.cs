@@ -78,6 +78,7 @@ namespace Android.Content
             if (Categories.Count > 0) sb.Append("cat=[").Append(string.Join(",", Categories)).Append("] ");
             if (Data != null) sb.Append("dat=").Append(Data).Append(' ');
             if (Package != null) sb.Append("pkg=").Append(Package).Append(' ');
+            if (Component != null) sb.Append("cmp=").Append(Component).Append(' ');
             if (_extras.Count > 0) sb.Append("extras=").Append(string.Join(",", _extras.Select(e => e.Key + "=" + (e.Value is Array a ? "[" + string.Join(",", a.Cast<object>()) + "]" : e.Value)))).Append(' ');
             return sb.Append('}').ToString();
         }

@@ -205,8 +205,29 @@ public sealed class AppRunner : IWebPage, IDisposable
             case "tap":
                 Android.App.NotificationManager.Tap(int.Parse(arg));
                 break;
+            case "click":
+                // The user taps a view of the activity, named by its id (e.g. action_zelle).
+                var view = Activity.FindViewById(Activity.Resources.GetIdentifier(arg, "id", null));
+                var clicked = Microsoft.Maui.ApplicationModel.MainThread.InvokeOnMainThreadAsync(() => view?.PerformClick() == true).GetAwaiter().GetResult();
+                Print($"[runner] click {arg}: {(clicked ? "done" : "not shown")}");
+                break;
+            case "choose":
+                // The page's file input opens the chooser: choose <accept types, comma-separated> [capture] [camera]
+                // (camera: the user takes a photo in the chooser rather than picking a file).
+                var chooser = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                Device.ChooseCamera = chooser.Contains("camera");
+                Page.ShowFileChooserFromPage(chooser.Length > 0 ? chooser[0].Split(',') : new string[0], chooser.Contains("capture"),
+                    uris => Print("[page] files chosen: " + (uris == null ? "none" : string.Join(", ", uris.Select(u => u?.ToString() ?? "null")))));
+                break;
+            case "zelle":
+                // The Zelle user moves inside the Quarevo popup: the SDK calls the app's generic tag.
+                var tag = arg.Split(' ', 2);
+                var genericTag = Com.Quarevo.Dps.Mobile.Sdk.Bridge.Controller.Bridge.GenericTag;
+                if (tag[0] == "value") genericTag?.GetValue(tag[1]);
+                else genericTag?.SessionTag(tag[^1]);
+                break;
             default:
-                Print("[runner] commands: <message envelope JSON>, intent <url>, link <url>, background, resume, restore <minutes>, back, touch, permission allow|deny|dismiss, biometric accept|cancel|lockout, push <json data>, tap <id>, quit");
+                Print("[runner] commands: <message envelope JSON>, intent <url>, link <url>, background, resume, restore <minutes>, back, touch, permission allow|deny|dismiss, biometric accept|cancel|lockout, push <json data>, tap <id>, click <view id>, choose <types> [capture] [camera], zelle tag|value <name>, quit");
                 break;
         }
         return true;

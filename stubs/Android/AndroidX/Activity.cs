@@ -7,7 +7,11 @@ namespace AndroidX.Activity
 {
     public partial class ComponentActivity : Android.App.Activity
     {
-        public OnBackPressedDispatcher OnBackPressedDispatcher { get; } = new OnBackPressedDispatcher();
+        /// <summary>With no callback left, Android (12 and later) moves the launcher activity's task to the back.</summary>
+        public OnBackPressedDispatcher OnBackPressedDispatcher { get; } = new OnBackPressedDispatcher
+        {
+            Fallback = () => Android.StandIn.Device.Report("back", "task moved to the back")
+        };
     }
 
     /// <summary>Handles the back button while enabled.</summary>
@@ -160,12 +164,14 @@ namespace AndroidX.Fragment.App
             fragment.Tag = tag ?? fragment.Tag;
             fragment.IsAdded = true;
             if (!_manager.Added.Contains(fragment)) _manager.Added.Add(fragment);
+            Android.StandIn.Device.Report("fragment", fragment.GetType().Name + " shown "
+                + (containerViewId == 0 ? "over the activity" : "in " + new Android.Content.Res.Resources().GetResourceEntryName(containerViewId)));
         }
 
         private void Take(Fragment fragment)
         {
             fragment.IsAdded = false;
-            _manager.Added.Remove(fragment);
+            if (_manager.Added.Remove(fragment)) Android.StandIn.Device.Report("fragment", fragment.GetType().Name + " removed");
         }
 
         /// <summary>Applies the changes; after the activity saved its state this throws, as on Android.</summary>

@@ -80,6 +80,9 @@ namespace Android.StandIn
             set { _galleryImage = value; _gallerySet = true; }
         }
 
+        /// <summary>In a chooser that also offers the camera, the user takes a photo instead of picking one.</summary>
+        public static bool ChooseCamera { get; set; }
+
         /// <summary>Other apps installed on the device (by package name).</summary>
         public static ISet<string> InstalledPackages { get; } = new HashSet<string> { "com.android.chrome", "com.google.android.apps.walletnfcrel" };
 

@@ -1,6 +1,7 @@
 // Stand-in for the other apps on the Android device that the app starts for a result: the camera
 // (MediaStore.ACTION_IMAGE_CAPTURE writes Device.CameraImage to the EXTRA_OUTPUT uri) and the file
-// picker (ACTION_GET_CONTENT, also inside a chooser: answers with a copy of Device.GalleryImage).
+// picker (ACTION_GET_CONTENT, also inside a chooser: answers with a copy of Device.GalleryImage; in a
+// chooser that offers the camera too, Device.ChooseCamera makes the user take a photo instead).
 // A null image means the user backs out (Result.Canceled); other intents are not handled.
 using Android.App;
 using Android.Content;
@@ -11,7 +12,9 @@ namespace Android.StandIn
     {
         public static (Result Result, Intent Data) Answer(Context context, Intent intent)
         {
-            var target = intent?.Action == Intent.ActionChooser ? intent.GetParcelableExtra(Intent.ExtraIntent) as Intent : intent;
+            var target = intent?.Action != Intent.ActionChooser ? intent
+                : (Device.ChooseCamera ? intent.GetParcelableArrayExtra(Intent.ExtraInitialIntents)?.OfType<Intent>().FirstOrDefault(i => i.Action == Android.Provider.MediaStore.ActionImageCapture) : null)
+                    ?? intent.GetParcelableExtra(Intent.ExtraIntent) as Intent;
             switch (target?.Action)
             {
                 case Android.Provider.MediaStore.ActionImageCapture:

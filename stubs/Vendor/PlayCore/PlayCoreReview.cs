@@ -1,5 +1,5 @@
 // Stand-in for Google Play Core's in-app review library (com.google.android.play.core.review and
-// its tasks): a review flow that the device completes. The launch is printed; the device's user
+// its tasks): a review flow that the device completes. The launch is reported by the device; its user
 // is not asked for a rating, so a completed launch says nothing about whether they rated the app.
 using Android.App;
 using Android.Content;
@@ -73,7 +73,7 @@ namespace Com.Google.Android.Play.Core.Review
 
         public Task LaunchReviewFlow(Activity activity, ReviewInfo reviewInfo)
         {
-            Console.WriteLine($"[device] review: in-app review flow launched ({_source})");
+            global::Android.StandIn.Device.Report("review", $"in-app review flow launched ({_source})");
             return new Task(reviewInfo != null, null);
         }
     }

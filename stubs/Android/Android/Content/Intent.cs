@@ -53,6 +53,7 @@ namespace Android.Content
         public Intent PutExtra(string name, Android.OS.IParcelable[] value) { _extras[name] = value; return this; }
 
         public Java.Lang.Object GetParcelableExtra(string name) => _extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
+        public Android.OS.IParcelable[] GetParcelableArrayExtra(string name) => _extras.TryGetValue(name, out var v) ? v as Android.OS.IParcelable[] : null;
 
         /// <summary>Several items the answering app hands back (a multiple pick).</summary>
         public ClipData ClipData { get; set; }

@@ -45,10 +45,11 @@ namespace Android.Views
             ScrollY = y;
         }
 
-        /// <summary>Taps the view as the user would: raises Click when the view is shown.</summary>
+        /// <summary>Taps the view as the user would: raises Click when the view and its parents are shown.</summary>
         public virtual bool PerformClick()
         {
-            if (Click == null || Visibility != ViewStates.Visible) return false;
+            for (var v = this; v != null; v = v.Parent) if (v.Visibility != ViewStates.Visible) return false;
+            if (Click == null) return false;
             Click(this, EventArgs.Empty);
             return true;
         }

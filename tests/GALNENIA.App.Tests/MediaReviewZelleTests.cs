@@ -213,6 +213,8 @@ public class MediaReviewZelleTests
     /// <summary>The user follows a link to a web branch page; returns the page they came from.</summary>
     private string Open(string path)
     {
+        // Following a link to the page already shown adds no history.
+        if (_app.Runner.Page.Url?.EndsWith(path) == true) Open(path == "/home" ? "/login" : "/home");
         var from = _app.Runner.Page.Url;
         _app.Runner.ForgetLoads();
         _app.Runner.Handle("link http://localhost:5181" + path);

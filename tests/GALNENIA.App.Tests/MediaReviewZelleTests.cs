@@ -98,7 +98,7 @@ public class MediaReviewZelleTests
         {
             Device.Reported -= cameraOpens;
         }
-        ActivityHost.Destroy(activity);
+        ActivityHost.EndProcess(activity);
         runner.ForgetLoads();
         runner.Launch(null, saved);
         runner.WaitForLoad(_ => true);

@@ -175,7 +175,7 @@ public sealed class AppRunner : IWebPage, IDisposable
                 // Android ended the backgrounded app; the user comes back after the given minutes.
                 var minutes = int.TryParse(arg, out var m) ? m : 0;
                 var state = _savedState ?? ActivityHost.Background(Activity);
-                ActivityHost.Destroy(Activity);
+                ActivityHost.EndProcess(Activity);
                 state.PutString("background_time", DateTime.Now.AddMinutes(-minutes).ToString("O"));
                 Launch(null, state);
                 break;

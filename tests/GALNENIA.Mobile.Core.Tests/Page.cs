@@ -41,6 +41,9 @@ public sealed class TestPage : IWebPage
         }), new[] { new AppResources() }, logger, new MemoryAnalyticsService(), new Services.Device.MockDeviceInfoService());
         view.LoadUrl("https://mobile.galnenia.org/app/index.html");
         Assert.Equal("https://mobile.galnenia.org/app/index.html", Next(page.Loaded));
+        // The page sees the document before the view's own load events, which the main thread
+        // delivers next: let them pass before a test subscribes.
+        for (var i = 0; i < 2; i++) Microsoft.Maui.ApplicationModel.MainThread.InvokeOnMainThreadAsync(() => { }).Wait();
         return (view, page);
     }
 

@@ -53,6 +53,7 @@ public sealed class AppRunner : IWebPage, IDisposable
         runner.Api = MobileApiServer.Start(new Uri(runner.Settings["MobileAPI:BaseUrl"]).Port,
             new MobileApiOptions { LogAuthToken = runner.Settings["MobileAPI:MobileAPIAuthToken"], VisaAppId = runner.Settings["Visa:AppId"] });
         runner.Web = WebBranchServer.Start(new Uri(runner.Settings["WebBranch:BaseUrl"]).Port, 0, runner.Api.Store);
+        runner.Print($"[runner] redirect host {runner.Web.RedirectBaseUrl}");
         runner.Elastic = ElasticsearchIntake.StartAsync(runner.Settings["Global:Logging:Elastic:ShipTo:NodeUris:0"]).GetAwaiter().GetResult();
         WebView.Page = runner;
         runner.Launch();

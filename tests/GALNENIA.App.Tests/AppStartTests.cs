@@ -29,6 +29,9 @@ public class AppStartTests
         runner.Handle($"intent {runner.Web.RedirectBaseUrl}/uni/statements");
         Assert.Equal("http://localhost:5181/accounts", runner.WaitForLoad(u => u.EndsWith("/accounts")));
 
+        runner.Handle($"intent {runner.Web.RedirectBaseUrl}/uni/nosuch");
+        Assert.Equal("http://localhost:5181/home", runner.WaitForLoad(u => u.StartsWith("http://localhost:5181/")));
+
         runner.Handle("background");
         runner.Handle("restore 20");
         Assert.Equal("http://localhost:5181/home", runner.WaitForLoad(u => u.EndsWith("/home")));

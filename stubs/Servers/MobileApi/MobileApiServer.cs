@@ -37,6 +37,8 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
     private readonly VisaCrypto.VisaCrypto _visa;
 
     public BankStore Store { get; }
+    /// <summary>Where each accepted log entry is printed.</summary>
+    public TextWriter Out { get; set; } = Console.Out;
     public int Port { get; }
     /// <summary>The value for the app's MobileAPI:BaseUrl.</summary>
     public string BaseUrl => $"http://localhost:{Port}/api";
@@ -154,6 +156,7 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
             if (BearerOf(http) != Store.Options.LogAuthToken) return Unauthorized("INVALID_LOG_TOKEN");
             if (req.LogData == null) return Results.Json(Fail<LogResponse>(ReturnCodes.VALIDATION_FAILURE, "LogData required"));
             Store.LogEntries.Enqueue(req.LogData);
+            Out?.WriteLine($"[mobile api] log: {req.LogData.LogLevel} {req.LogData.Message}");
             return Results.Json(Ok<LogResponse>());
         });
 

@@ -81,14 +81,6 @@ public sealed class WebBranchServer : IDisposable, IAsyncDisposable
     public static WebBranchServer Start(int port, int redirectPort, BankStore store, WebBranchOptions options = null) =>
         new(port, redirectPort, store, options);
 
-    /// <summary>Adds a short link on the redirect host to a web branch path and returns its URL.</summary>
-    public string AddLink(string targetPath)
-    {
-        var id = Guid.NewGuid().ToString("N")[..8];
-        lock (_options.Links) _options.Links[id] = targetPath;
-        return $"{RedirectBaseUrl}/uni/{id}";
-    }
-
     private IResult Page(string path)
     {
         return _pages.TryGetValue((path ?? "").Trim('/'), out var page)

@@ -183,12 +183,14 @@ public class MediaReviewZelleTests
     [Fact]
     public void Zelle_inactivity_timer_runs_only_while_zelle_shows_and_closes_it_when_it_elapses()
     {
+        Open("/accounts");
         ShowZelle();
         var timer = (System.Timers.Timer)typeof(ZelleService).GetField("_inactiveTimer", BindingFlags.NonPublic | BindingFlags.Instance)
             .GetValue(Bridge.GenericTag);
         AppFixture.WaitUntil(() => timer.Enabled);
         _app.Runner.Handle("click action_zelle");
         AppFixture.WaitUntil(() => Fragments().Count == 0);
+        _app.Runner.WaitForLoad(_ => true); // the close button's go-back
         _app.Runner.Handle("touch");
         Assert.False(timer.Enabled);
 

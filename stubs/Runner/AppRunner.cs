@@ -65,6 +65,8 @@ public sealed class AppRunner : IWebPage, IDisposable
     public void Launch(Intent intent = null, Bundle savedState = null)
     {
         var launcher = ActivityHost.FindLauncher(typeof(GALNENIA.Mobile.AndroidApp.MainActivity).Assembly);
+        // The new activity's web view may load its first page before Launch returns.
+        Page = null;
         Activity = ActivityHost.Launch(launcher, intent, savedState);
         Page = Activity.FindViewById<WebView>(GALNENIA.Mobile.AndroidApp.Resource.Id.web_view);
     }
@@ -76,7 +78,8 @@ public sealed class AppRunner : IWebPage, IDisposable
 
     public void OnLoaded(WebView view, string url, string html)
     {
-        if (view != Page && Page != null) return;
+        // The page is the activity's web view; Page is null while an activity is launched.
+        if (view.Id != GALNENIA.Mobile.AndroidApp.Resource.Id.web_view || (Page != null && view != Page)) return;
         lock (_loads) { _loads.Add(url); Monitor.PulseAll(_loads); }
         Print($"[page] loaded {url}");
     }

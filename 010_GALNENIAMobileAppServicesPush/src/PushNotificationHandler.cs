@@ -37,7 +37,7 @@ namespace GALNENIA.Mobile.App.Services.Push
                 // Immutable is required for pending intents on recent Android versions; OneShot
                 // lets the intent fire once only.
                 PendingIntentFlags flags = PendingIntentFlags.Immutable | PendingIntentFlags.OneShot;
-                PendingIntent pI = PendingIntent.GetActivity(this, 0, intent, flags);
+                PendingIntent pI = PendingIntent.GetActivity(this, Environment.TickCount, intent, flags);
                 // Title and body come from the notification part when present, otherwise from data
                 // keys "title" and "body"; a data-only message missing either key throws and is
                 // logged below.

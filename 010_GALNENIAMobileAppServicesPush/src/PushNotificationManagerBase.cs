@@ -99,7 +99,7 @@ namespace GALNENIA.Mobile.App.Services.Push
             try
             {
                 var currentToken = _settings.PushToken;
-                if (_settings.PushToken != null)
+                if (!string.IsNullOrEmpty(currentToken))
                 {
                     await UpdateTokenIfNeeded(currentToken).ConfigureAwait(false);
                 }
@@ -125,7 +125,13 @@ namespace GALNENIA.Mobile.App.Services.Push
                 {
                     FCMToken = firebaseToken
                 };
-                await RegisterToken(pushTokenData).ConfigureAwait(false);
+                var result = await RegisterToken(pushTokenData).ConfigureAwait(false);
+                if (!result.Successful)
+                {
+                    // Keep the previous token so the back end is updated again on the next start.
+                    _settings.PushToken = localToken;
+                    _logger.Log($"Push token registration failed: {result.ReturnMessage}", level: LogLevel.Error);
+                }
             }
         }
 

@@ -54,7 +54,20 @@ public class PushTests
         _app.EnablePush();
         Firebase.Messaging.FirebaseMessaging.RotateToken();
 
-        // The app starts again in a new process.
+        // The app starts again in a new process while the Mobile API refuses the access tokens it
+        // issues, then once more after that is over.
+        var lifetime = _app.Store().Options.AccessTokenLifetime;
+        _app.Store().Options.AccessTokenLifetime = TimeSpan.Zero;
+        try
+        {
+            ActivityHost.EndProcess(_app.Runner.Activity);
+            _app.Runner.Launch();
+            AppFixture.WaitUntil(() => _app.Store().LogEntries.Any(e => e.Message.StartsWith("Push token registration failed")));
+        }
+        finally
+        {
+            _app.Store().Options.AccessTokenLifetime = lifetime;
+        }
         ActivityHost.EndProcess(_app.Runner.Activity);
         _app.Runner.Launch();
 

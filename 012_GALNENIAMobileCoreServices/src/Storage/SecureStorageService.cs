@@ -74,7 +74,7 @@ namespace GALNENIA.Mobile.Core.Services.Storage
             try
             {
                 // Any error other than a missing key propagates to the caller.
-                return await GetAsync<T>(key);
+                return await GetAsync<T>(key).ConfigureAwait(false);
             }
             catch (KeyNotFoundException)
             {

@@ -180,6 +180,12 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
         ResetWebBranchIfBackgroundedTooLong();
     }
 
+    protected override void OnPause()
+    {
+        base.OnPause();
+        _backgroundTime = System.DateTime.Now;
+    }
+
     protected override void OnDestroy()
     {
         base.OnDestroy();
@@ -399,8 +405,8 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
     protected override void OnSaveInstanceState(Bundle outState)
     {
         base.OnSaveInstanceState(outState);
-		// The timestamp taken here is what the inactivity check measures from, both in memory and
-		// through the bundle after the process is recreated.
+		// The timestamp taken here, as on pause, is what the inactivity check measures from, both in
+		// memory and through the bundle after the process is recreated.
 		_backgroundTime = System.DateTime.Now;
 
 		// Save the WebView state

@@ -16,7 +16,7 @@ namespace GALNENIA.Mobile.App.Services.Authentication;
 /// </summary>
 public class AuthenticateUserRequest : BaseRequest, IValidatableObject
 {
-    [JsonConverter(typeof(StringEnumConverter))]
+    [JsonConverter(typeof(JsonStringEnumConverter))]
     public AuthTypeEnum AuthType { get; set; }
     public string? AuthInput { get; set; }
     

@@ -1,4 +1,4 @@
-#:project ../../../005_GALNENIACommon/GALNENIA.Common.csproj
+#:project ../../../GALNENIA.Common/GALNENIA.Common.csproj
 #:package Microsoft.Extensions.Hosting
 // Job L2 example: configuration read from the database (the SQL Server stand-in) and the config database health check.
 // Run: dotnet run stubs/SqlServer/example/ConfigDatabaseExample.cs -- --ConfigDatabase:ConnectionString "<stand-in connection string>"

@@ -225,10 +225,10 @@ public sealed class AppRunner : IWebPage, IDisposable
                 break;
             case "zelle":
                 // The Zelle user moves inside the Quarevo popup: the SDK calls the app's generic tag.
-                var tag = arg.Split(' ', 2);
+                var words = arg.Split(' ', 2);
                 var genericTag = Com.Quarevo.Dps.Mobile.Sdk.Bridge.Controller.Bridge.GenericTag;
-                if (tag[0] == "value") genericTag?.GetValue(tag[1]);
-                else genericTag?.SessionTag(tag[^1]);
+                if (words[0] == "value") genericTag?.GetValue(words[1]);
+                else genericTag?.SessionTag(words[^1]);
                 break;
             default:
                 Print("[runner] commands: <message envelope JSON>, intent <url>, link <url>, background, resume, restore <minutes>, back, touch, permission allow|deny|dismiss, biometric accept|cancel|lockout, push <json data>, tap <id>, click <view id>, choose <types> [capture] [camera], zelle tag|value <name>, quit");

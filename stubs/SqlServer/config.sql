@@ -1,4 +1,4 @@
--- Example data for the SQL Server stand-in (SQLite syntax): the configuration table that 006 reads.
+-- Example data for the SQL Server stand-in (SQLite syntax): the configuration table that GALNENIA.Common reads.
 CREATE TABLE Global (Name TEXT PRIMARY KEY, Value TEXT);
 INSERT INTO Global (Name, Value) VALUES
   ('Environment', 'Development'),

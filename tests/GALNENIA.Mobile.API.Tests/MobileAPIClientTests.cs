@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GALNENIA.Mobile.API.Tests;
 
-/// <summary>MobileAPIClient (016) against the Mobile API stand-in, wired as 017 Startup wires it.</summary>
+/// <summary>MobileAPIClient against the Mobile API stand-in, wired as the app's Startup wires it.</summary>
 public class MobileAPIClientTests
 {
     private static IMobileAPIClient ClientFor(string baseUrl, string logToken = "local-log-token")

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace GALNENIA.Tests;
 
-// L4: the 001 and 018 fakes around the authentication service and its message handler, for the
+// L4: the GALNENIA.Mobile.App.Services.Fakes and GALNENIA.Mobile.Core.Fakes fakes around the authentication service and its message handler, for the
 // rules the sign-in jobs rest on that the running app does not reach.
 public class AuthenticationRuleTests
 {

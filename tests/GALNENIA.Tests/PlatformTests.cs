@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GALNENIA.Tests;
 
-// L1: the utilities of 002-004.
+// L1: the utilities of Platform and Platform.Core.Extensions.
 public class PlatformTests
 {
     [Fact]

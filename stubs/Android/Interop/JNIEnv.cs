@@ -43,7 +43,7 @@ namespace Android.Runtime
 
         public static IntPtr ToJniHandle(IJavaObject value) => value?.Handle ?? IntPtr.Zero;
 
-        public static IntPtr FindClass(string classname) => JniType.Of(classname.Replace('.', '/')).Class.Handle is var h ? NewGlobalRef(h) : IntPtr.Zero;
+        public static IntPtr FindClass(string classname) => NewGlobalRef(JniType.Of(classname.Replace('.', '/')).Class.Handle);
 
         public static IntPtr FindClass(Type type) => FindClass(GetJniName(type));
 
@@ -85,11 +85,7 @@ namespace Android.Runtime
         {
             var className = (JniHandles.Resolve(kls) as Java.Lang.Class)?.JniName ?? "java/lang/Object";
             var member = name + "." + signature;
-            return methodIds.GetOrAdd(className + "#" + member, _ =>
-            {
-                var id = JniHandles.NewRef(new MethodId { ClassName = className, Member = member });
-                return id;
-            });
+            return methodIds.GetOrAdd(className + "#" + member, _ => JniHandles.NewRef(new MethodId { ClassName = className, Member = member }));
         }
 
         static object Call(IntPtr jobject, IntPtr jmethod, JValue* parms)

@@ -21,9 +21,9 @@ namespace Java.Interop
         {
             ClassName = className;
             Member = member;
-            var dot = member.IndexOf('(');
-            Name = dot > 0 ? member.Substring(0, dot - 1) : member;
-            Signature = dot > 0 ? member.Substring(dot) : "";
+            var paren = member.IndexOf('(');
+            Name = paren > 0 ? member.Substring(0, paren - 1) : member;
+            Signature = paren > 0 ? member.Substring(paren) : "";
             Self = self;
             Arguments = arguments;
             Fields = fields;
@@ -362,8 +362,7 @@ namespace Java.Interop
                 var boxed = Java.Lang.Object.FromManaged(value);
                 if (target.IsInstanceOfType(boxed))
                     return boxed;
-                var h = JniHandles.NewRef(value);
-                return Java.Lang.Object.GetObject(h, JniHandleOwnership.TransferLocalRef, target);
+                return Java.Lang.Object.GetObject(JniHandles.NewRef(value), JniHandleOwnership.TransferLocalRef, target);
             }
             if (target.IsGenericType && value is System.Collections.IEnumerable seq)
             {

@@ -1,4 +1,4 @@
-// Stand-in for the bank's Mobile API (the server 016 MobileAPIClient calls): grant activation and
+// Stand-in for the bank's Mobile API (the server GALNENIA.Mobile.API.Client's MobileAPIClient calls): grant activation and
 // revocation, access-token verify/refresh, sign-on tokens checked against the saved authentication
 // hash, push registration, Visa card-details / provisioning requests with Visa nonces, nonce
 // parsing and the log intake. JSON in and out, "Authorization: Basic <access token>" where the
@@ -69,7 +69,7 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
 
         _app.MapPost(Prefix + Paths.VerifyToken, (HttpRequest http, VerifyTokenRequest req) =>
         {
-            var (grant, token, error) = Store.CheckAccessToken(BearerOf(http));
+            var (grant, token, error) = Store.CheckAccessToken(TokenOf(http));
             if (error != null) return Unauthorized(error);
             var res = Ok<VerifyTokenResponse>();
             res.TokenInfo = token;
@@ -90,7 +90,7 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
 
         _app.MapPost(Prefix + Paths.GetSignOnToken, (HttpRequest http, GetSignOnTokenRequest req) =>
         {
-            var (grant, _, authError) = Store.CheckAccessToken(BearerOf(http));
+            var (grant, _, authError) = Store.CheckAccessToken(TokenOf(http));
             if (authError != null) return Unauthorized(authError);
             var (signOnToken, error, lockedUntil) = Store.SignOn(grant, req.AuthType, req.AuthHashSource);
             if (error != null)
@@ -111,7 +111,7 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
 
         _app.MapPost(Prefix + Paths.SaveAuthenticationHash, (HttpRequest http, SaveAuthenticationHashRequest req) =>
         {
-            var (grant, _, authError) = Store.CheckAccessToken(BearerOf(http));
+            var (grant, _, authError) = Store.CheckAccessToken(TokenOf(http));
             if (authError != null) return Unauthorized(authError);
             if (Invalid(req) is { } invalid) return Results.Json(Fail<SaveAuthenticationHashResponse>(ReturnCodes.VALIDATION_FAILURE, invalid));
             if (!Store.IsSessionOf(req.SessionKey, grant.Username))
@@ -122,7 +122,7 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
 
         _app.MapPost(Prefix + Paths.ConfigurePush, (HttpRequest http, ConfigurePushRequest req) =>
         {
-            var (grant, _, authError) = Store.CheckAccessToken(BearerOf(http));
+            var (grant, _, authError) = Store.CheckAccessToken(TokenOf(http));
             if (authError != null) return Unauthorized(authError);
             if (Invalid(req) is { } invalid) return Results.Json(Fail<ConfigurePushResponse>(ReturnCodes.VALIDATION_FAILURE, invalid));
             Store.ConfigurePush(grant, req.Enabled, req.PushToken);
@@ -153,7 +153,7 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
 
         _app.MapPost(Prefix + Paths.Log, (HttpRequest http, LogRequest req) =>
         {
-            if (BearerOf(http) != Store.Options.LogAuthToken) return Unauthorized("INVALID_LOG_TOKEN");
+            if (TokenOf(http) != Store.Options.LogAuthToken) return Unauthorized("INVALID_LOG_TOKEN");
             if (req.LogData == null) return Results.Json(Fail<LogResponse>(ReturnCodes.VALIDATION_FAILURE, "LogData required"));
             Store.LogEntries.Enqueue(req.LogData);
             Out?.WriteLine($"[mobile api] log: {req.LogData.LogLevel} {req.LogData.Message}");
@@ -168,7 +168,7 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
 
     private IResult CardsRequests(HttpRequest http, CardsRequest req, Func<BankCard, string, object> buildRequest)
     {
-        var (grant, _, authError) = Store.CheckAccessToken(BearerOf(http));
+        var (grant, _, authError) = Store.CheckAccessToken(TokenOf(http));
         if (authError != null) return Unauthorized(authError);
         if (Invalid(req) is { } invalid) return Results.Json(new CardsResponse(ReturnCodes.VALIDATION_FAILURE, invalid));
         var nonce = ParseNonce(req.SignedNonce);
@@ -192,7 +192,7 @@ public sealed class MobileApiServer : IDisposable, IAsyncDisposable
         return new Nonce(new NonceHeader(iat, exp), value) { SignedValue = signedNonce };
     }
 
-    private static string BearerOf(HttpRequest http)
+    private static string TokenOf(HttpRequest http)
     {
         var header = http.Headers.Authorization.ToString();
         return header.StartsWith("Basic ", StringComparison.Ordinal) ? header["Basic ".Length..] : null;

@@ -6,7 +6,7 @@
 //                  encKey  = HKDF-SHA256(ikm: UTF-8 app id, info: "visa-request-enc"), 32 bytes
 //   signed nonce:  B64U({"iat":<unix s>,"exp":<unix s>}) "." B64U(UTF-8 value) "." B64U(HMAC-SHA256(signKey, first two parts))
 //   encrypted req: B64U(12-byte IV) "." B64U(AES-256-GCM ciphertext) "." B64U(16-byte tag); the plaintext is the
-//                  request's JSON (015 CardDetailRequest / CardProvisioningRequest; its "nonce" is the nonce value).
+//                  request's JSON (CardDetailRequest / CardProvisioningRequest of GALNENIA.Mobile.API.Abstractions; its "nonce" is the nonce value).
 // B64U is base64url without padding.
 using System.Security.Cryptography;
 using System.Text;

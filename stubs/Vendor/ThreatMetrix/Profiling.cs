@@ -1,5 +1,5 @@
-// Stand-in for the ThreatMetrix profiling SDK (com.threatmetrix): the classes its bindings name but
-// the first commit lacks. Names are the SDK's own (obfuscated) names, used as they stand. Compile-only
+// Stand-in for the ThreatMetrix profiling SDK (com.threatmetrix): the classes its bindings name that
+// no shipped binding provides. Names are the SDK's own (obfuscated) names, used as they stand. Compile-only
 // needs of the bindings: handles passed along, and the bases bound subclasses derive from.
 using Android.Runtime;
 using Java.Interop;

@@ -1,5 +1,5 @@
 // Stand-in for ZXing Android Embedded (com.journeyapps.barcodescanner): the scanner views, results
-// and settings its bindings name but the first commit lacks. Compile-only needs of the bindings.
+// and settings its bindings name that no shipped binding provides. Compile-only needs of the bindings.
 using Android.Runtime;
 using Java.Interop;
 

@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android's Android.Views ContextThemeWrapper, Window, IWindowInsetsController,
 // ViewTreeObserver and Android.Content.Res.Resources.Theme / GetColor on the Android device: an
 // activity's window (its bar colours and appearance) and the pre-draw listeners the device calls
-// before it draws a frame (Activity.DrawFrame).
+// before it draws a frame (ActivityHost.DrawFrame).
 using Android.Content;
 
 namespace Android.Views

@@ -111,18 +111,18 @@ namespace Microsoft.Maui.ApplicationModel
 
 namespace Microsoft.Maui.Graphics
 {
-    // MAUI's graphics namespace, imported by 013 LocalWebView; nothing of it is called.
+    // MAUI's graphics namespace, imported by GALNENIA.Mobile.Core.UI's LocalWebView; nothing of it is called.
     internal static class NamespaceAnchor { }
 }
 
 namespace Microsoft.Maui.Platform
 {
-    // MAUI's platform namespace, imported by 013 LocalWebView; nothing of it is called.
+    // MAUI's platform namespace, imported by GALNENIA.Mobile.Core.UI's LocalWebView; nothing of it is called.
     internal static class NamespaceAnchor { }
 }
 
 namespace Microsoft.Maui.Handlers
 {
-    // MAUI's handlers namespace, imported by 013 LocalWebView; nothing of it is called.
+    // MAUI's handlers namespace, imported by GALNENIA.Mobile.Core.UI's LocalWebView; nothing of it is called.
     internal static class NamespaceAnchor { }
 }

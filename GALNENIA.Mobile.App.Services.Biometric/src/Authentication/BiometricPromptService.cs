@@ -28,7 +28,7 @@ public class BiometricPromptService : IBiometricPromptService
             .SetNegativeButtonText(options.CancelText)
             .Build()!;
         
-        // we can't rely on actual device state. we need to keep the IUR from losing focus from an app closing/backgrounding sooner
+        // we can't rely on actual device state. we need to keep the UI from losing focus from an app closing/backgrounding sooner
         // than the other components need (API requests, file system, etc)
         _hideUI.HideWhenFocusLost = false;
 
@@ -61,7 +61,7 @@ public class BiometricPromptService : IBiometricPromptService
     {
         var manager = AndroidX.Biometric.BiometricManager.From(_activity.ApplicationContext);
 
-        // The same authenticator set as the prompt: 15 is the value of BiometricStrong.
-        return manager.CanAuthenticate(15);
+        // The same authenticator set as the prompt.
+        return manager.CanAuthenticate(AndroidX.Biometric.BiometricManager.Authenticators.BiometricStrong);
     }
 }

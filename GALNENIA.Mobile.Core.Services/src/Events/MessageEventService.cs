@@ -231,7 +231,7 @@ namespace GALNENIA.Mobile.Core.Services.Events
         {
             const string chars = "ABCDEFGHIJKLMNPQRSTUVWXYZ1234567890";
             Random random = new(Random());
-            return new string(Enumerable.Range(0, length).Select(x => chars[random.Next(0, 35)]).ToArray()).ToUpper();
+            return new string(Enumerable.Range(0, length).Select(x => chars[random.Next(0, chars.Length)]).ToArray()).ToUpper();
         }
 
         public static int Random()

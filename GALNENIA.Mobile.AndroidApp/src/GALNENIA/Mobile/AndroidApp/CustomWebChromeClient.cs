@@ -30,7 +30,6 @@ namespace GALNENIA.Mobile.AndroidApp
         /// </summary>
         public override bool OnShowFileChooser(WebView webView, IValueCallback filePathCallback, FileChooserParams fileChooserParams)
         {
-            var filePathCallback1 = filePathCallback;
             try
             {
                 var intent = fileChooserParams.CreateIntent();
@@ -46,48 +45,48 @@ namespace GALNENIA.Mobile.AndroidApp
                     {
                         var imageFile = _mediaService.CreateTempImageFile();
 
-                        var applicationName = _activity.ApplicationContext.ApplicationInfo.PackageName;
+                        var packageName = _activity.ApplicationContext.ApplicationInfo.PackageName;
             
-                        var packageName = $"{applicationName}.provider";
-                        imageUri = global::AndroidX.Core.Content.FileProvider.GetUriForFile(_activity.ApplicationContext, packageName, imageFile);
+                        var providerAuthority = $"{packageName}.provider";
+                        imageUri = global::AndroidX.Core.Content.FileProvider.GetUriForFile(_activity.ApplicationContext, providerAuthority, imageFile);
 
                         Intent takePictureIntent = new(MediaStore.ActionImageCapture);
                         takePictureIntent.PutExtra(MediaStore.ExtraOutput, imageUri);
                         // Add it to the chooser
                         chooserIntent.PutExtra(Intent.ExtraInitialIntents, new Intent[] { takePictureIntent });
 
-                        _activity.StartActivityForResult(chooserIntent, 4409, (resultCode, intent) =>
+                        _activity.StartActivityForResult(chooserIntent, ResultRequestCodes.FILE_CHOOSER, (resultCode, intent) =>
                         {
                             if (resultCode == Result.Ok)
                             {
                                 // A camera capture usually returns no data, so the EXTRA_OUTPUT
                                 // URI is used as the fallback result.
                                 var uriResult = GetUriResult(resultCode, intent) ?? new[] { imageUri };
-                                filePathCallback1.OnReceiveValue(uriResult);
+                                filePathCallback.OnReceiveValue(uriResult);
                             }
                             else
                             {
-                                filePathCallback1.OnReceiveValue(null);
+                                filePathCallback.OnReceiveValue(null);
                             }
                         });
                     }
                     else
                     {
-                        _activity.RequestPermissions(new[] { Android.Manifest.Permission.Camera }, 4410, (permissions, grantResults) =>
+                        _activity.RequestPermissions(new[] { Android.Manifest.Permission.Camera }, PermissionRequestCodes.CAMERA, (permissions, grantResults) =>
                         {
-                            int ixOfCamRx = Array.IndexOf(permissions, Android.Manifest.Permission.Camera);
+                            int cameraPermissionIndex = Array.IndexOf(permissions, Android.Manifest.Permission.Camera);
                             // Looks up the camera entry by name instead of assuming it is at index
                             // zero.
-                            bool result = ixOfCamRx > -1 && grantResults[ixOfCamRx] == Permission.Granted;
+                            bool result = cameraPermissionIndex > -1 && grantResults[cameraPermissionIndex] == Permission.Granted;
 
                             if (result)
                             {
                                 var imageFile = _mediaService.CreateTempImageFile();
 
-                                var applicationName = _activity.ApplicationContext.ApplicationInfo.PackageName;
+                                var packageName = _activity.ApplicationContext.ApplicationInfo.PackageName;
 
-                                var packageName = $"{applicationName}.provider";
-                                imageUri = global::AndroidX.Core.Content.FileProvider.GetUriForFile(_activity.ApplicationContext, packageName, imageFile);
+                                var providerAuthority = $"{packageName}.provider";
+                                imageUri = global::AndroidX.Core.Content.FileProvider.GetUriForFile(_activity.ApplicationContext, providerAuthority, imageFile);
 
                                 Intent takePictureIntent = new(MediaStore.ActionImageCapture);
                                 takePictureIntent.PutExtra(MediaStore.ExtraOutput, imageUri);
@@ -95,16 +94,16 @@ namespace GALNENIA.Mobile.AndroidApp
                                 chooserIntent.PutExtra(Intent.ExtraInitialIntents, new Intent[] { takePictureIntent });
                             }
 
-                            _activity.StartActivityForResult(chooserIntent, 4409, (resultCode, intent) =>
+                            _activity.StartActivityForResult(chooserIntent, ResultRequestCodes.FILE_CHOOSER, (resultCode, intent) =>
                             {
                                 if (resultCode == Result.Ok)
                                 {
                                     var uriResult = GetUriResult(resultCode, intent) ?? new[] { imageUri };
-                                    filePathCallback1.OnReceiveValue(uriResult);
+                                    filePathCallback.OnReceiveValue(uriResult);
                                 }
                                 else
                                 {
-                                    filePathCallback1.OnReceiveValue(null);
+                                    filePathCallback.OnReceiveValue(null);
                                 }
                             });
                         });
@@ -112,18 +111,18 @@ namespace GALNENIA.Mobile.AndroidApp
                 }
                 else
                 {
-                    _activity.StartActivityForResult(chooserIntent, 4409, (resultCode, intent) =>
+                    _activity.StartActivityForResult(chooserIntent, ResultRequestCodes.FILE_CHOOSER, (resultCode, intent) =>
                     {
                         if (resultCode == Result.Ok)
                         {
                             // imageUri is always null on this path, so an OK result with no data
                             // gives an array holding a single null.
                             var uriResult = GetUriResult(resultCode, intent) ?? new[] { imageUri };
-                            filePathCallback1.OnReceiveValue(uriResult);
+                            filePathCallback.OnReceiveValue(uriResult);
                         }
                         else
                         {
-                            filePathCallback1.OnReceiveValue(null);
+                            filePathCallback.OnReceiveValue(null);
                         }
                     });
                 }

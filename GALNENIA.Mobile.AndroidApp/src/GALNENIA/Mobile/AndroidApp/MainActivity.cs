@@ -124,11 +124,11 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
 
         // Falls back to 15 minutes when no WebViewOptions is registered; a configured value of
         // zero resets on every resume.
-        var tmo = Services.GetService<IOptions<WebViewOptions>>()?.Value.InactivityTimeoutMinutes ?? 15;
+        var inactivityTimeoutMinutes = Services.GetService<IOptions<WebViewOptions>>()?.Value.InactivityTimeoutMinutes ?? 15;
 
         // The elapsed minutes are truncated, so with a 15-minute timeout a gap of 14:59 does not
         // reset; only 15 whole minutes or more does.
-        if ((int)timeSinceBackground.TotalMinutes >= tmo)
+        if ((int)timeSinceBackground.TotalMinutes >= inactivityTimeoutMinutes)
         {
             ResetWebBranch();
             return true;
@@ -354,9 +354,9 @@ public class MainActivity : AppCompatActivity, ViewTreeObserver.IOnPreDrawListen
 
 			Microsoft.Maui.ApplicationModel.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 			base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
-			// 342 is the request code reserved for the push-notification permission; it completes
-			// push registration instead of looking up a callback.
-			if (requestCode == 342)
+			// The request code reserved for the push-notification permission completes push
+			// registration instead of looking up a callback.
+			if (requestCode == Constants.POSTNOTIFICATIONS_PERMISSION_REQUESTCODE)
 			{
 				var pushNotificationManager = Services.GetService<IPushNotificationManager>() as PushNotificationManager;
 				// An empty result means the permission dialog was dismissed rather than answered.

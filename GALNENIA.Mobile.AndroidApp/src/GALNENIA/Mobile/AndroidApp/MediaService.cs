@@ -197,13 +197,13 @@ namespace GALNENIA.Mobile.AndroidApp
             // arrives.
             var imagePath = CurrentImageFilePath = tempFile.AbsolutePath;
 
-            var applicationName = _activity?.ApplicationContext?.ApplicationInfo?.PackageName
+            var packageName = _activity?.ApplicationContext?.ApplicationInfo?.PackageName
                 ?? "org.galnenia.app.mobile";
 
             // The authority has to match the FileProvider authority declared for the package, or
             // GetUriForFile throws.
-            var packageName = $"{applicationName}.provider";
-            Android.Net.Uri imageUri = global::AndroidX.Core.Content.FileProvider.GetUriForFile(_activity.ApplicationContext, packageName, tempFile);
+            var providerAuthority = $"{packageName}.provider";
+            Android.Net.Uri imageUri = global::AndroidX.Core.Content.FileProvider.GetUriForFile(_activity.ApplicationContext, providerAuthority, tempFile);
 
             Intent intent = new(MediaStore.ActionImageCapture);
             intent.PutExtra(MediaStore.ExtraOutput, imageUri);
@@ -212,7 +212,7 @@ namespace GALNENIA.Mobile.AndroidApp
             // activity-result callback.
             var taskSource = new TaskCompletionSource<FileResult>(TaskCreationOptions.RunContinuationsAsynchronously);
 
-            _activity.StartActivityForResult(intent, 4408, (resultCode, intent) =>
+            _activity.StartActivityForResult(intent, ResultRequestCodes.IMAGE_CAPTURE, (resultCode, intent) =>
             {
                 try
                 {
@@ -220,8 +220,7 @@ namespace GALNENIA.Mobile.AndroidApp
                     {
                         // ACTION_IMAGE_CAPTURE with EXTRA_OUTPUT writes to the given URI, so the
                         // file path is used instead of the returned intent.
-                        var result = new FileResult(imagePath);
-                        taskSource.TrySetResult(result);
+                        taskSource.TrySetResult(new FileResult(imagePath));
                     }
                     else
                     {

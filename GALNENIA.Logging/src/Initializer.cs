@@ -78,16 +78,16 @@ public static class Initializer
     /// </summary>
     public static string GetApplicationName()
     {
-        string wwwRootPath = GetRootAssemblyName();
+        string rootAssemblyName = GetRootAssemblyName();
 
         if (Environment.GetEnvironmentVariable("WEBSITE_SITE_NAME") != null)
         {
             return Environment.GetEnvironmentVariable("WEBSITE_SITE_NAME");
         }
 
-        if (!string.IsNullOrEmpty(wwwRootPath))
+        if (!string.IsNullOrEmpty(rootAssemblyName))
         {
-            return wwwRootPath;
+            return rootAssemblyName;
         }
 
         return Regex.Replace(AppDomain.CurrentDomain.FriendlyName ?? string.Empty, @"[^a-zA-Z0-9]", "");

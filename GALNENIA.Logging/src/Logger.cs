@@ -25,7 +25,7 @@ public static class Logger
 	private static CancellationTokenSource _loggerExitTokenSource = new CancellationTokenSource();
 	private static CancellationTokenSource _loggerStartTokenSource = new CancellationTokenSource();
 	private static int _openChannels = 0;
-	private const string ERROR_MESSAGE_MISSING_SERIVCE_PROVIDER = "GALNENIA.Logger ServiceProvider is null. Did you remember to initialize with SetServiceProvider for .net 8?";
+	private const string ERROR_MESSAGE_MISSING_SERVICE_PROVIDER = "GALNENIA.Logger ServiceProvider is null. Did you remember to initialize with SetServiceProvider for .net 8?";
 
 	private static IServiceProvider _serviceProvider = null;
 	
@@ -56,7 +56,7 @@ public static class Logger
 	public static IDisposable? BeginScope<TState>(TState state) 
 	{
 		if(ServiceProvider == null) {
-			throw new Exception(ERROR_MESSAGE_MISSING_SERIVCE_PROVIDER);
+			throw new Exception(ERROR_MESSAGE_MISSING_SERVICE_PROVIDER);
 		}
 		var loggerFactory = ServiceProvider.GetService<ILoggerFactory>();
 		var logger = loggerFactory.CreateLogger(Initializer.GetApplicationName());
@@ -102,7 +102,7 @@ public static class Logger
 	{
 		if (ServiceProvider == null)
 		{
-			throw new Exception(ERROR_MESSAGE_MISSING_SERIVCE_PROVIDER);
+			throw new Exception(ERROR_MESSAGE_MISSING_SERVICE_PROVIDER);
 		}
 		var loggerFactory = ServiceProvider.GetService<ILoggerFactory>();
 		var logger = loggerFactory.CreateLogger(Initializer.GetApplicationName());
@@ -148,7 +148,7 @@ public static class Logger
 		// below and reported to telemetry.
 		if (Environment.GetEnvironmentVariable("ASPNETCORE_ENVIRONMENT") == Environments.Development && ServiceProvider == null)
 		{
-			throw new Exception(ERROR_MESSAGE_MISSING_SERIVCE_PROVIDER);
+			throw new Exception(ERROR_MESSAGE_MISSING_SERVICE_PROVIDER);
 		}
 		
 		try

@@ -49,10 +49,10 @@ namespace GALNENIA.Mobile.App.Services.Push
             {
                 // A channel that does not exist yet counts as not blocked, since a null importance
                 // differs from None.
-                var notificationChannelImportance = NotificationManagerCompat.From(Android.App.Application.Context).GetNotificationChannel(PushConstants.CHANNEL_ID)?.Importance != Android.App.NotificationImportance.None;
+                var isChannelEnabled = NotificationManagerCompat.From(Android.App.Application.Context).GetNotificationChannel(PushConstants.CHANNEL_ID)?.Importance != Android.App.NotificationImportance.None;
                 if (_activity.CheckSelfPermission(Android.Manifest.Permission.PostNotifications) == Permission.Granted)
                 {
-                    status = notificationChannelImportance ? PushDeviceSettingsStatus.ENABLED : PushDeviceSettingsStatus.DISABLED;
+                    status = isChannelEnabled ? PushDeviceSettingsStatus.ENABLED : PushDeviceSettingsStatus.DISABLED;
                 }
                 else if (_activity.CheckSelfPermission(Android.Manifest.Permission.PostNotifications) == Permission.Denied)
                 {
@@ -65,8 +65,8 @@ namespace GALNENIA.Mobile.App.Services.Push
             {
                 // Before Android 13 there is no runtime permission; the app-wide switch and the
                 // channel importance decide.
-                var notificationChannelImportance = NotificationManagerCompat.From(Android.App.Application.Context).GetNotificationChannel(PushConstants.CHANNEL_ID)?.Importance != Android.App.NotificationImportance.None;
-                status = NotificationManagerCompat.From(Android.App.Application.Context).AreNotificationsEnabled() && notificationChannelImportance ? PushDeviceSettingsStatus.ENABLED : PushDeviceSettingsStatus.DISABLED;
+                var isChannelEnabled = NotificationManagerCompat.From(Android.App.Application.Context).GetNotificationChannel(PushConstants.CHANNEL_ID)?.Importance != Android.App.NotificationImportance.None;
+                status = NotificationManagerCompat.From(Android.App.Application.Context).AreNotificationsEnabled() && isChannelEnabled ? PushDeviceSettingsStatus.ENABLED : PushDeviceSettingsStatus.DISABLED;
             }
 
             return Task.FromResult(status);

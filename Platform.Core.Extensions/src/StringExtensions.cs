@@ -327,11 +327,10 @@ namespace Platform.Core.Extensions
             {
                 return false;
             }
-            long outt = 0;
+            long number = 0;
             // Accepts only what long.TryParse takes, so decimals, thousands separators and values
             // beyond the long range are not numeric.
-            var n = long.TryParse(input, out outt);
-            return !n ? false : true;
+            return long.TryParse(input, out number);
         }
         public static string StripNonNumeric(this string input)
         {

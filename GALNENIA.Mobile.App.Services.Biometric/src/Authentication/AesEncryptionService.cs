@@ -27,7 +27,7 @@ public class AesEncryptionService : IEncryptionService
                 .SetInvalidatedByBiometricEnrollment(true);
 
         var keyGenerator = KeyGenerator.GetInstance("AES");
-        keyGenerator.Init(paramBuilder.Build() as Java.Security.Spec.IAlgorithmParameterSpec);
+        keyGenerator.Init(paramBuilder.Build());
 
         return keyGenerator.GenerateKey();
     }

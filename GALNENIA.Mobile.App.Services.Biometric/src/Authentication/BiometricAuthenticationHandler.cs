@@ -130,10 +130,8 @@ public class BiometricAuthenticationHandler : IAuthenticationHandler
                 CancelText = _config.PromptCancelButtonText
             };
 
-            var getAuthTokenResult = await _promptService
+            return await _promptService
                 .PromptForAuthentication(promptOptions, callback, cipher).ConfigureAwait(false);
-
-            return getAuthTokenResult;
         }
         catch (KeyPermanentlyInvalidatedException)
         {

@@ -68,8 +68,8 @@ namespace GALNENIA.Mobile.Core.Services.Media
                 // The smaller ratio keeps the aspect ratio. Example: 4000x3000 with MaxLength 1000
                 // gives scale 0.25 and 1000x750.
                 var scale = Math.Min(hScale, vScale);
-                var targetWidth = Convert.ToInt32(Convert.ToSingle(scale) * source.Width);
-                var targetHeight = Convert.ToInt32(Convert.ToSingle(scale) * source.Height);
+                var targetWidth = Convert.ToInt32(scale * source.Width);
+                var targetHeight = Convert.ToInt32(scale * source.Height);
 
                 transform = source.Resize(new SKSizeI(targetWidth, targetHeight), SKFilterQuality.Medium);
 

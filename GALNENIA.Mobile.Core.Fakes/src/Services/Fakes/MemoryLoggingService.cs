@@ -25,8 +25,7 @@ namespace GALNENIA.Mobile.Core.Services.Fakes
 
         public void Log(ErrorRecord error, LogLevel level = LogLevel.Info)
         {
-            // The cast throws InvalidCastException when Details is not a Dictionary.
-            Log(error.Message, error.Exception, level, (Dictionary<string, object>)error.Details);
+            Log(error.Message, error.Exception, level, error.Details);
         }
 
         public IDisposable BeginScope<TState>(TState state)

@@ -25,9 +25,7 @@ namespace GALNENIA.Mobile.Core.Services.Logging
 
         public void TrackEvent(EventRecord eventRecord, EventVerbosity verbosity = EventVerbosity.Normal)
         {
-            // The cast throws InvalidCastException when Details is some other IDictionary; a null
-            // Details passes through as null.
-            TrackEvent(eventRecord.EventName, (Dictionary<string, object>)eventRecord.Details, verbosity);
+            TrackEvent(eventRecord.EventName, eventRecord.Details, verbosity);
         }
 
         public IDisposable BeginScope<TState>(TState state)

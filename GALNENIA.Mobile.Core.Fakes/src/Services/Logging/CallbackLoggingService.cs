@@ -22,9 +22,7 @@ namespace GALNENIA.Mobile.Core.Services.Logging
 
         public void Log(ErrorRecord error, LogLevel level = LogLevel.Info)
         {
-            // The cast throws InvalidCastException when Details is not a Dictionary; a null
-            // Details casts to null.
-            Log(error.Message, error.Exception, level, (Dictionary<string, object>)error.Details);
+            Log(error.Message, error.Exception, level, error.Details);
         }
 
         /// <summary>

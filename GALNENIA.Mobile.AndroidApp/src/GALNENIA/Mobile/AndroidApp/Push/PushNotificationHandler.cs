@@ -22,8 +22,7 @@ public class PushNotificationHandler : PushNotificationHandler<MainActivity>
         _ic_notify = Resource.Drawable.notification_bg;
         _iconColor_Light = ContextCompat.GetColor(Application.Context, Resource.Color.colorPrimary);
         _iconColor_Dark = ContextCompat.GetColor(Application.Context, Resource.Color.colorPrimaryDark);
-        var servicesBuilder = Setuplogger();
-        _logger = servicesBuilder.GetService<GALNENIA.Mobile.Core.Abstractions.ILoggingService>();
+        _logger = Setuplogger().GetService<GALNENIA.Mobile.Core.Abstractions.ILoggingService>();
     }
 
     /// <summary>

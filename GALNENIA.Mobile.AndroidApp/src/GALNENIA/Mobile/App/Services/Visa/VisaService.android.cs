@@ -165,8 +165,7 @@ namespace GALNENIA.Mobile.App.Services.Visa
                 return cachedNonce.SignedValue;
             }
 
-            var nonce = await nonceGenerator();
-            return nonce;
+            return await nonceGenerator();
         }
 
         #region Display Card
@@ -439,13 +438,11 @@ namespace GALNENIA.Mobile.App.Services.Visa
                     return new ProvisionCardResponse("WALLET_UNAVAILABLE", $"Unable to provision card to wallet {request.WalletType}");
                 }
 
-                var response = await _provisionCard.MakeCall(() =>
+                return await _provisionCard.MakeCall(() =>
                     _pushProvisioningInterface?.StartCardProvisioning(Android.App.Application.Context,
                         new VPCardProvisioningRequest(
                             request.WalletType == GALNENIA.Mobile.App.Abstractions.Visa.WalletType.GooglePay ? VPSupportedWalletCode.GooglePayPushProvision : VPSupportedWalletCode.SamsungPayPushProvision,
                             walletName)));
-
-                return response;
             }
             catch(Exception ex)
             {

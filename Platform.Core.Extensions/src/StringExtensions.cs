@@ -327,10 +327,9 @@ namespace Platform.Core.Extensions
             {
                 return false;
             }
-            long number = 0;
             // Accepts only what long.TryParse takes, so decimals, thousands separators and values
             // beyond the long range are not numeric.
-            return long.TryParse(input, out number);
+            return long.TryParse(input, out _);
         }
         public static string StripNonNumeric(this string input)
         {

@@ -171,6 +171,7 @@ public class AuthenticationTests
         var status = _app.Ask("Authentication.GetAuthStatus");
         Assert.Equal(4, (int)status["AuthStatus"]); // NewForcedReset
         Assert.Null(status["Username"]);
+        Assert.Null(status["AuthGrantID"]);
         Assert.Null(status["AuthTypes"]["PIN"]["IsConfigured"]);
         Assert.Null(_app.Ask("Push.PushStatus")["IsUserEnabled"]);
     }

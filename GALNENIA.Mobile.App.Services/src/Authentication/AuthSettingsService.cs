@@ -54,8 +54,7 @@ public class AuthSettingsService : SettingsService, IAuthSettings
 
     public long? AuthGrantID
     {
-        // An absent value reads as 0, not null.
-        get => GetOrDefault<long?>(nameof(AuthGrantID), 0);
+        get => GetOrDefault<long?>(nameof(AuthGrantID), default);
         set => Set(nameof(AuthGrantID), value);
     }
 

@@ -76,9 +76,9 @@ namespace GALNENIA.Mobile.API.Abstractions
                     //sometimes a log message will have the template + a scope that matches the template and a scope with the evaluated template
                     //we don't want to record the same data again
 
-                    if (p.ToString() != Message)
+                    if (p.Value.ToString() != Message)
                     {
-                        Scopes.Add(p.ToString());
+                        Scopes.Add(p.Value.ToString());
                     }
                 }
 

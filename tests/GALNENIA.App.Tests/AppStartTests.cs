@@ -116,5 +116,7 @@ public class AppStartTests
         var messages = _app.Runner.Api.Store.LogEntries.Select(e => e.Message).ToList();
         Assert.Contains("Error in OnMessageEventHandler", messages);
         Assert.Contains("ServicesStarted", messages);
+        // The template is kept only as its bare text, and not when it repeats the message.
+        Assert.DoesNotContain(_app.Runner.Api.Store.LogEntries, e => e.Scopes.Any(s => s == e.Message || s.StartsWith("[{OriginalFormat}, ")));
     }
 }

@@ -59,6 +59,26 @@ public class VisaTests
     }
 
     [Fact]
+    public void Wallets_are_found_after_visa_refused_the_app_at_start_up()
+    {
+        var failures = _app.Runner.Api.Store.LogEntries.Count(e => e.Message.StartsWith("Error configuring Visa SDK"));
+        VisaSdk.EnrolledApps["Sandbox"].Remove("LOCAL-VISA-APP");
+        try
+        {
+            ActivityHost.EndProcess(_app.Runner.Activity);
+            _app.Runner.Launch();
+            AppFixture.WaitUntil(() => _app.Runner.Api.Store.LogEntries.Count(e => e.Message.StartsWith("Error configuring Visa SDK")) > failures);
+        }
+        finally
+        {
+            VisaSdk.EnrolledApps["Sandbox"].Add("LOCAL-VISA-APP");
+        }
+
+        var wallets = _app.Runner.Request("Visa.GetDigitalWallets", new { Cards = new[] { new { CardToken = "4111111111111111" } } }, timeoutSeconds: 10);
+        Assert.Contains("\"Successful\":true", wallets);
+    }
+
+    [Fact]
     public void Provisioning_to_a_wallet_whose_app_is_missing_fails_with_the_sdk_error_code()
     {
         Device.InstalledPackages.Remove(GoogleWallet);

@@ -68,9 +68,6 @@ namespace Java.Lang
         /// <summary>The constant of T named name.</summary>
         protected static T Constant<T>(string name) where T : Enum => (T)ConstantsOf(typeof(T)).First(e => e.name == name);
 
-        /// <summary>The constant of T named name, or null when there is none.</summary>
-        protected static T Find<T>(string name) where T : Enum => (T)ConstantsOf(typeof(T)).FirstOrDefault(e => e.name == name);
-
         /// <summary>A fresh array of T's constants in declaration order.</summary>
         protected static T[] Constants<T>() where T : Enum => ConstantsOf(typeof(T)).Cast<T>().ToArray();
 

@@ -16,9 +16,6 @@ namespace Com.Visa.MobileEnablement.InAppCore
         [Register("Sandbox")]
         public static VisaInAppEnvironment Sandbox => Constant<VisaInAppEnvironment>("Sandbox");
 
-        /// <summary>The environment named name; null when no environment has that name.</summary>
-        public static VisaInAppEnvironment ValueOf(string name) => Find<VisaInAppEnvironment>(name);
-
         public static VisaInAppEnvironment[] Values() => Constants<VisaInAppEnvironment>();
     }
 

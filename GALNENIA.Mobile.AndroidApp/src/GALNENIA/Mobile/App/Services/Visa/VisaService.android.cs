@@ -88,7 +88,7 @@ namespace GALNENIA.Mobile.App.Services.Visa
 
             // An unrecognised or missing Environment value falls back to Sandbox instead of
             // failing.
-            var env = VisaInAppEnvironment.ValueOf(_visaConfig.Environment) ?? VisaInAppEnvironment.Sandbox;
+            var env = VisaInAppEnvironment.Values().FirstOrDefault(e => e.Name() == _visaConfig.Environment) ?? VisaInAppEnvironment.Sandbox;
             var appKey = _visaConfig.AppId;
 
             // Without an app id the SDK is never configured and the interfaces stay null, so later
@@ -114,9 +114,10 @@ namespace GALNENIA.Mobile.App.Services.Visa
                     try
                     {
                         // Display runs before provisioning because each awaits its own SDK
-                        // initialisation callback; they are not run in parallel.
-                        await InitializeCardDisplay().ConfigureAwait(true);
-                        await InitVisaInAppProvisioning().ConfigureAwait(true);
+                        // initialisation callback; they are not run in parallel. Provisioning is
+                        // set up even when display fails.
+                        try { await InitializeCardDisplay().ConfigureAwait(true); }
+                        finally { await InitVisaInAppProvisioning().ConfigureAwait(true); }
 
                         // The lifecycle observer is skipped whenever a display test scenario is
                         // set, even when a provisioning scenario is not.
@@ -245,7 +246,7 @@ namespace GALNENIA.Mobile.App.Services.Visa
                 _loggingService.Log($"Card Details Failure: {visaEx.ReturnCode} - {visaEx.Message}");
                 return new CardDetailResponse(visaEx.ReturnCode, visaEx.Message ?? "");
             }
-            catch (Java.Lang.Exception jex)
+            catch (Exception jex)
             {
                 _analyticsService.TrackEvent("CardDetailsFailure", new Dictionary<string, object>() { { "Description", jex.Message } });
                 _loggingService.Log($"Card Details Failure: {jex.Message}");
@@ -354,7 +355,7 @@ namespace GALNENIA.Mobile.App.Services.Visa
                 var availableWallets = new List<AvailableWallets>();
                 foreach (var req in result.EncryptedRequest)
                 {
-                    availableWallets.Add(await _getAvailableWallets.MakeCall(() => _pushProvisioningInterface?.GetSupportedWallets(new VPSupportedWalletRequest(req, null))));
+                    availableWallets.Add(await _getAvailableWallets.MakeCall(() => _pushProvisioningInterface.GetSupportedWallets(new VPSupportedWalletRequest(req, null))));
                 }
                 var response = new GetAvailableWalletsResponse(availableWallets);
 
@@ -392,7 +393,7 @@ namespace GALNENIA.Mobile.App.Services.Visa
 
         private async Task<string> GetProvisioningNonceFromSdk()
         {
-            return await _initializeProvisioning.MakeCall(() => _pushProvisioningInterface?.Initialize());
+            return await _initializeProvisioning.MakeCall(() => _pushProvisioningInterface.Initialize());
         }
 
         private async Task<string> GetWalletName(ProvisionCardRequest request)
@@ -439,7 +440,7 @@ namespace GALNENIA.Mobile.App.Services.Visa
                 }
 
                 return await _provisionCard.MakeCall(() =>
-                    _pushProvisioningInterface?.StartCardProvisioning(Android.App.Application.Context,
+                    _pushProvisioningInterface.StartCardProvisioning(Android.App.Application.Context,
                         new VPCardProvisioningRequest(
                             request.WalletType == GALNENIA.Mobile.App.Abstractions.Visa.WalletType.GooglePay ? VPSupportedWalletCode.GooglePayPushProvision : VPSupportedWalletCode.SamsungPayPushProvision,
                             walletName)));

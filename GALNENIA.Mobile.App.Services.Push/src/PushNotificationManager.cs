@@ -56,9 +56,12 @@ namespace GALNENIA.Mobile.App.Services.Push
                 }
                 else if (_activity.CheckSelfPermission(Android.Manifest.Permission.PostNotifications) == Permission.Denied)
                 {
-                    // When a rationale should be shown, the status is reported as DISABLED;
-                    // otherwise it is NOT_YET_DETERMINED.
-                    status = _activity.ShouldShowRequestPermissionRationale(Android.Manifest.Permission.PostNotifications) ? PushDeviceSettingsStatus.DISABLED : PushDeviceSettingsStatus.NOT_YET_DETERMINED;
+                    // A rationale means the user denied once and can still be asked, which is
+                    // remembered; no rationale after that means the user denied for good
+                    // (DISABLED), else the user was never asked (NOT_YET_DETERMINED).
+                    var canAskAgain = _activity.ShouldShowRequestPermissionRationale(Android.Manifest.Permission.PostNotifications);
+                    if (canAskAgain) Microsoft.Maui.Storage.Preferences.Set(Constants.POSTNOTIFICATIONS_DENIED_ONCE_KEY, true);
+                    status = canAskAgain || !Microsoft.Maui.Storage.Preferences.Get(Constants.POSTNOTIFICATIONS_DENIED_ONCE_KEY, false) ? PushDeviceSettingsStatus.NOT_YET_DETERMINED : PushDeviceSettingsStatus.DISABLED;
                 }
             }
             else

@@ -48,6 +48,29 @@ public class PushTests
     }
 
     [Fact]
+    public async Task J14_after_one_denial_the_user_is_asked_again_and_after_the_second_push_is_disabled()
+    {
+        _app.Activate();
+        _app.EnablePush();
+        _app.Ask("Push.ConfigurePush", new { Enable = false });
+        PermissionDialog.SetInSettings(Android.Manifest.Permission.PostNotifications, false);
+        try
+        {
+            var answer = Task.Run(() => _app.Ask("Push.ConfigurePush", new { Enable = true }));
+            AppFixture.WaitUntil(() => PermissionDialog.Pending != null || answer.IsCompleted);
+            Assert.True(PermissionDialog.Answer(false));
+            Assert.Equal("ANDROID_PERMISSION_DENIED", (string)(await answer)["ReturnCode"]);
+
+            Assert.Equal(3, (int)_app.Ask("Push.PushStatus")["IsDeviceSettingsEnabled"]); // DISABLED
+            Assert.Equal("SETTINGS_NOT_ENABLED", (string)_app.Ask("Push.ConfigurePush", new { Enable = true })["ReturnCode"]);
+        }
+        finally
+        {
+            PermissionDialog.SetInSettings(Android.Manifest.Permission.PostNotifications, true);
+        }
+    }
+
+    [Fact]
     public void J14_at_start_up_a_rotated_firebase_token_is_registered_again()
     {
         var grantId = _app.Activate();

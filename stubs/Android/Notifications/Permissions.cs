@@ -139,6 +139,21 @@ namespace Android.StandIn
             Device.Report("permissionRequest", string.Join(",", permissions) + " (request " + requestCode + ")");
         }
 
+        /// <summary>Runner hook: the user switches the permission in the system settings; switched off,
+        /// Android shows the app the rationale as after one denial.</summary>
+        public static void SetInSettings(string permission, bool granted)
+        {
+            lock (Gate)
+            {
+                var state = Read();
+                state.Granted.Remove(permission);
+                state.Denials.Remove(permission);
+                if (granted) state.Granted.Add(permission);
+                else state.Denials[permission] = 1;
+                Write(state);
+            }
+        }
+
         /// <summary>Runner hook: the user answers the dialog: true allow, false deny, null dismissed
         /// (the app then gets empty results). False when no dialog is showing.</summary>
         public static bool Answer(bool? granted)

@@ -51,7 +51,6 @@ public class PushTests
     public async Task J14_after_one_denial_the_user_is_asked_again_and_after_the_second_push_is_disabled()
     {
         _app.Activate();
-        _app.EnablePush();
         _app.Ask("Push.ConfigurePush", new { Enable = false });
         PermissionDialog.SetInSettings(Android.Manifest.Permission.PostNotifications, false);
         try

@@ -61,13 +61,14 @@ public class VisaTests
     [Fact]
     public void Wallets_are_found_after_visa_refused_the_app_at_start_up()
     {
-        var failures = _app.Runner.Api.Store.LogEntries.Count(e => e.Message.StartsWith("Error configuring Visa SDK"));
+        int StartUpFailures() => _app.Runner.Api.Store.LogEntries.Count(e => e.Message.StartsWith("Error configuring Visa SDK"));
+        var failures = StartUpFailures();
         VisaSdk.EnrolledApps["Sandbox"].Remove("LOCAL-VISA-APP");
         try
         {
             ActivityHost.EndProcess(_app.Runner.Activity);
             _app.Runner.Launch();
-            AppFixture.WaitUntil(() => _app.Runner.Api.Store.LogEntries.Count(e => e.Message.StartsWith("Error configuring Visa SDK")) > failures);
+            AppFixture.WaitUntil(() => StartUpFailures() > failures);
         }
         finally
         {
